@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime.Attributes;
+
+namespace DropServer;
+
+/// <summary>
+/// Adds an access token to the build revision for calls that require one.
+/// </summary>
+[Serializable]
+public class DropServerTokenRequestCommon : DropServerRequestCommon
+{
+	public string EntityToken;
+}
