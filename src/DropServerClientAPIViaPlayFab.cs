@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using PlayFab;
 using PlayFab.CloudScriptModels;
 using PlayFab.Json;
-using UnityEngine;
 
 
 namespace DropServer {

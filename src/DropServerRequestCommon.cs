@@ -10,4 +10,13 @@ namespace DropServer;
 public class DropServerRequestCommon : Il2CppSystem.Object
 {
 	public int BuildRev;
+
+	public DropServerRequestCommon()
+	{
+	}
+
+	public DropServerRequestCommon(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

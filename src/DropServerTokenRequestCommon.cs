@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.Attributes;
 
 namespace DropServer;
 
@@ -11,4 +10,9 @@ namespace DropServer;
 public class DropServerTokenRequestCommon : DropServerRequestCommon
 {
 	public string EntityToken;
+
+	public DropServerTokenRequestCommon(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

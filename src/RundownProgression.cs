@@ -6,8 +6,16 @@ using System.Runtime.InteropServices;
 namespace DropServer
 {
     [Serializable]
-    public class RundownProgression
+    public class RundownProgression : Il2CppSystem.Object
     {
+        public RundownProgression()
+        {
+        }
+
+        public RundownProgression(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public void Validate()
         {
 

@@ -1,4 +1,3 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -7,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppSystem.Net.Http;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Text;
 using Il2CppSystem.Threading.Tasks;
 using PlayFab;
 using Il2CppSystem.Collections.Generic;

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using PlayFab.DataModels;
-using PlayFab.ClientModels;
 using PlayFab;
 
 namespace DropServer.VanityItems
