@@ -204,6 +204,17 @@ namespace DropServer
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
+
+        public unsafe DropServerException(string message, DropServerErrorCode errorCode) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerException>.NativeClassPtr))
+        {
+            IntPtr ptr = IntPtr.Zero;
+            void** __args = stackalloc void*[2];
+            __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+            // The error code is a value type, so its address is passed.
+            __args[1] = &errorCode;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_DropServerErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
         
         /// <summary>
         /// Field handle used for the offset lookup on every ErrorCode access.
