@@ -1,8 +1,14 @@
-// Plays the host game's part: sets the SDK's settings and builds requests as game code does.
+// Plays the host game's part: sets the SDK's settings, builds requests, and calls the drop server
+// stand-in through each client as game code does.
 using System;
 using DropServer;
+using Il2CppInterop.Runtime;
+using StandIn;
 
-DropServerAPISettings.EndPoint = "http://localhost/dropserver/";
+using var server = new DropServerStandIn();
+server.Testers.Add("steam-tester");
+
+DropServerAPISettings.EndPoint = server.Url;
 DropServerAPISettings.AdminSecretKey = "example-secret";
 Console.WriteLine($"EndPoint: {DropServerAPISettings.EndPoint}");
 Console.WriteLine($"AdminSecretKey: {DropServerAPISettings.AdminSecretKey}");
@@ -13,3 +19,23 @@ Console.WriteLine($"NewSessionRequest: {newSession.SessionId} {newSession.Rundow
 
 var layerProgression = new LayerProgressionRequest { SessionBlob = "blob-1", Layer = ExpeditionLayers.Main.ToString(), LayerProgressionState = LayerProgressionState.Completed.ToString() };
 Console.WriteLine($"LayerProgressionRequest: {layerProgression.SessionBlob} {layerProgression.Layer} {layerProgression.LayerProgressionState}");
+
+var client = new DropServerClientAPI();
+Console.WriteLine($"AddAsync 2 + 3: {client.AddAsync(new AddRequest { X = 2, Y = 3 }).Result.Sum}");
+Console.WriteLine($"NewSessionAsync: {client.NewSessionAsync(newSession).Result.SessionBlob}");
+Console.WriteLine($"IsTesterAsync: {client.IsTesterAsync(new IsTesterRequest { SteamId = "steam-tester" }).Result.IsTester}");
+Console.WriteLine($"AddAsync through IDropServerClientAPI: {new IDropServerClientAPI(client.Pointer).AddAsync(new AddRequest { X = 2, Y = 3 }).Result.Sum}");
+
+var local = new DropServerClientApiForLocalImpl(new IDropServerClientApiImpl(server.Impl.Pointer), (Func<RequestContext>)(() => new RequestContext()));
+Console.WriteLine($"AddAsync through DropServerClientApiForLocalImpl: {local.AddAsync(new AddRequest { X = 2, Y = 3 }).Result.Sum}");
+
+var stopped = new DropServerStandIn();
+stopped.Dispose();
+try
+{
+	_ = new DropServerClientAPI(stopped.Url).AddAsync(new AddRequest { X = 2, Y = 3 }).Result;
+}
+catch (Il2CppException e)
+{
+	Console.WriteLine($"AddAsync on a stopped server: {new DropServerException(e.ExceptionPointer).ErrorCode} ({e.Message})");
+}

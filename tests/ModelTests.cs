@@ -2,6 +2,8 @@ using System;
 using DropServer;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class ModelTests
 {
 	[Fact]
