@@ -29,6 +29,11 @@ Console.WriteLine($"AddAsync through IDropServerClientAPI: {new IDropServerClien
 var local = new DropServerClientApiForLocalImpl(new IDropServerClientApiImpl(server.Impl.Pointer), (Func<RequestContext>)(() => new RequestContext()));
 Console.WriteLine($"AddAsync through DropServerClientApiForLocalImpl: {local.AddAsync(new AddRequest { X = 2, Y = 3 }).Result.Sum}");
 
+PlayFab.PlayFabSettings.FunctionEndPoint = server.Url;
+var viaPlayFab = new DropServerClientAPIViaPlayFab("example-entity", false);
+Console.WriteLine($"AddAsync through DropServerClientAPIViaPlayFab: {viaPlayFab.AddAsync(new AddRequest { X = 2, Y = 3 }).Result.Sum}");
+Console.WriteLine($"NewSessionAsync through DropServerClientAPIViaPlayFab: {viaPlayFab.NewSessionAsync(newSession).Result.SessionBlob}");
+
 var stopped = new DropServerStandIn();
 stopped.Dispose();
 try
