@@ -304,7 +304,7 @@ public class RundownProgressionResult : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The exception check comes before wrapping, so a native throw never yields a result.
             // A zero return becomes null, and any other value gets a new wrapper on each call.
-            return ret == global::System.IntPtr.Zero ? null : new global::DropServer.RundownProgression(ret);
+            return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DropServer.RundownProgression>(ret);
         }
     }
 
@@ -354,7 +354,7 @@ public class RundownProgressionResult : global::Il2CppSystem.Object
             // A zero native reference maps to null instead of a wrapper around address zero. Each
             // read builds a new wrapper, so two reads of the same field are never the same managed
             // instance.
-            return ptr2 == global::System.IntPtr.Zero ? null : new global::DropServer.RundownProgression(ptr2);
+            return ptr2 == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DropServer.RundownProgression>(ptr2);
         }
         set
         {

@@ -64,6 +64,32 @@ namespace DropServer
 			}
 		}
 
+		/// <summary>
+		/// The layer's data by ExpeditionLayers. The instance is the unboxed data, as for every
+		/// value-type method, and the layer goes by its address.
+		/// </summary>
+		public unsafe TData GetLayer(ExpeditionLayers layer)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&layer);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LayerSet<TData>.NativeMethodInfoPtr_GetLayer_Public_TData_ExpeditionLayers_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			// The native method returns the layer boxed.
+			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TData>(result, false, true);
+		}
+
+		/// <summary>
+		/// Writes the layer's data in place. A value-type TData goes by the address of its data.
+		/// </summary>
+		public unsafe void SetLayer(ExpeditionLayers layer, TData data)
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = (IntPtr)(&layer);
+			args[1] = typeof(TData).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data) : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LayerSet<TData>.NativeMethodInfoPtr_SetLayer_Public_Void_ExpeditionLayers_TData_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
         private static readonly IntPtr NativeFieldInfoPtr_Main;
 
         private static readonly IntPtr NativeFieldInfoPtr_Secondary;

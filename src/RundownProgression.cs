@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
 
 namespace DropServer
 {
@@ -18,7 +19,8 @@ namespace DropServer
 
         public void Validate()
         {
-
+            foreach (var expedition in Expeditions.Values)
+                expedition.Validate();
         }
 
         public static float ARTIFACT_HEAT_INCREASE_PER_COLLECTED_ARTIFACT;
@@ -27,7 +29,7 @@ namespace DropServer
         public static float ARTIFACT_HEAT_MAX;
         public static float ARTIFACT_HEAT_MIN_FOR_INCOMPLETE_EXP;
 
-        public Dictionary<string, Expedition> Expeditions;
+        public Dictionary<string, Expedition> Expeditions = new();
 
         public class Expedition
         {
@@ -37,12 +39,18 @@ namespace DropServer
 
             public void AssertEqual(Expedition other)
             {
-
+                if (AllLayerCompletionCount != other.AllLayerCompletionCount || ArtifactHeat != other.ArtifactHeat)
+                    throw new InvalidOperationException($"Expedition differs: AllLayerCompletionCount {AllLayerCompletionCount} vs {other.AllLayerCompletionCount}, ArtifactHeat {ArtifactHeat} vs {other.ArtifactHeat}.");
+                foreach (var layer in AllLayerEnums())
+                    Layers.GetLayer(layer).AssertEqual(other.Layers.GetLayer(layer));
             }
 
             public void Validate()
             {
-
+                if (AllLayerCompletionCount < 0 || AllLayerEnums().Any(layer => Layers.GetLayer(layer).CompletionCount < 0))
+                    throw new InvalidOperationException("An expedition's completion count is negative.");
+                if (ArtifactHeat < HeatFloor(this) || ArtifactHeat > ARTIFACT_HEAT_MAX)
+                    throw new InvalidOperationException($"Artifact heat {ArtifactHeat} lies outside {HeatFloor(this)}..{ARTIFACT_HEAT_MAX}.");
             }
 
 
@@ -61,22 +69,25 @@ namespace DropServer
 
                 public void AssertEqual(Layer other)
                 {
-
+                    if (State != other.State || CompletionCount != other.CompletionCount)
+                        throw new InvalidOperationException($"Layer differs: {State} x{CompletionCount} vs {other.State} x{other.CompletionCount}.");
                 }
             }
         }
 
         public void AssertEqual(RundownProgression other)
         {
-
+            if (!Expeditions.Keys.OrderBy(name => name).SequenceEqual(other.Expeditions.Keys.OrderBy(name => name)))
+                throw new InvalidOperationException("The progressions hold different expeditions.");
+            foreach (var (name, expedition) in Expeditions)
+                expedition.AssertEqual(other.Expeditions[name]);
         }
 
 
 
         /// <summary>
-        /// Each layer sets the bit whose position is its enum value, so value 3 gives 1u &lt;&lt; 3
-        /// = 0x8 and bit 0 is never set. A null sequence gives an empty mask, and duplicates set
-        /// the same bit once.
+        /// Each layer sets the bit whose position is its enum value, so Main (0) gives 1u &lt;&lt; 0
+        /// = 0x1. A null sequence gives an empty mask, and duplicates set the same bit once.
         /// </summary>
         public static ExpeditionLayerMask LayerMaskFromLayers(IEnumerable<ExpeditionLayers> layersOrNull)
         {
@@ -85,10 +96,6 @@ namespace DropServer
             foreach (var selected in layersOrNull ?? Enumerable.Empty<ExpeditionLayers>())
             {
                 uint index = (uint)selected;
-
-                // Zero would shift to bit 0, so it is rejected with a FormatException.
-                if (index == 0)
-                    throw new FormatException($"ExpeditionLayers.Off (value {index}) is invalid (value 0).");
 
                 // C# uses only the low 5 bits of the shift count, so a value of 32 or more sets
                 // the same bit as its value minus 32.
@@ -115,7 +122,7 @@ namespace DropServer
         }
 
         /// <summary>
-        /// Goes through the list version, so value 0 throws here too.
+        /// Goes through the list version.
         /// </summary>
         public static ExpeditionLayerMask LayerMaskFromLayer(ExpeditionLayers layer)
         {
@@ -125,11 +132,39 @@ namespace DropServer
 
         public void UpdateExpeditionCompletion(string expName, ExpeditionLayerMask completedLayerMask, bool completedAllLayers)
         {
+            if (!Expeditions.TryGetValue(expName, out var expedition))
+            {
+                var layers = new LayerSet<Expedition.Layer>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LayerSet<Expedition.Layer>>.NativeClassPtr));
+                Expeditions[expName] = expedition = new Expedition { Layers = layers };
+            }
+            foreach (var layer in LayersFromMask(completedLayerMask))
+            {
+                var data = expedition.Layers.GetLayer(layer);
+                data.State = LayerProgressionState.Completed;
+                data.CompletionCount++;
+                expedition.Layers.SetLayer(layer, data);
+            }
+            if (completedAllLayers)
+                expedition.AllLayerCompletionCount++;
         }
 
+        /// <summary>
+        /// Collecting cools the named expedition and heats every other one.
+        /// </summary>
         public void UpdateArtifactHeat(string expName, uint collected)
         {
+            foreach (var (name, expedition) in Expeditions)
+            {
+                float change = name == expName ? -collected * ARTIFACT_HEAT_DECREASE_PER_COLLECTED_ARTIFACT : collected * ARTIFACT_HEAT_INCREASE_PER_COLLECTED_ARTIFACT;
+                expedition.ArtifactHeat = Math.Clamp(expedition.ArtifactHeat + change, HeatFloor(expedition), ARTIFACT_HEAT_MAX);
+            }
         }
+
+        /// <summary>
+        /// An expedition whose main layer was never completed has its own, higher floor.
+        /// </summary>
+        static float HeatFloor(Expedition expedition) =>
+            expedition.Layers.Main.CompletionCount == 0 ? ARTIFACT_HEAT_MIN_FOR_INCOMPLETE_EXP : ARTIFACT_HEAT_MIN;
 
     }
 }
