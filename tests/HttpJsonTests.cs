@@ -44,17 +44,17 @@ public class HttpJsonTests : IDisposable
 		new DropServerException(Assert.Throws<Il2CppException>(call).ExceptionPointer);
 
 	[Fact]
-	public void DoPostSendsHeadersAndReportsTheAnswer()
+	public async Task DoPostSendsHeadersAndReportsTheAnswer()
 	{
 		var headers = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
 		headers.Add("X-Secret", "abc");
 		var ok = DropServerHttp.DoPost(AnswerOnce(200, out var served), "{}", headers).Result;
-		served.Wait();
+		await served;
 		Assert.Equal((200, "OK", true), (ok.StatusCode, ok.StatusDescription, ok.Succeeded));
 		Assert.Contains("X-Secret=abc", ok.Body);
 
 		var failed = DropServerHttp.DoPost(AnswerOnce(500, out served), "{}", null).Result;
-		served.Wait();
+		await served;
 		Assert.Equal((500, false), (failed.StatusCode, failed.Succeeded));
 
 		var stopped = new DropServerStandIn();
