@@ -303,7 +303,7 @@ public class RundownProgressionResult : global::Il2CppSystem.Object
             global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRundownProgression_Public_RundownProgression_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The exception check comes before wrapping, so a native throw never yields a result.
-            // A zero return becomes null, and any other value gets a new wrapper on each call.
+            // A zero return becomes null, and any other value gives the object's managed twin.
             return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DropServer.RundownProgression>(ret);
         }
     }
@@ -352,8 +352,7 @@ public class RundownProgressionResult : global::Il2CppSystem.Object
             IntPtr ptr = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rundown));
             nint ptr2 = *(IntPtr*) ptr;
             // A zero native reference maps to null instead of a wrapper around address zero. Each
-            // read builds a new wrapper, so two reads of the same field are never the same managed
-            // instance.
+            // read gives the object's managed twin, so its managed state is kept.
             return ptr2 == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DropServer.RundownProgression>(ptr2);
         }
         set
