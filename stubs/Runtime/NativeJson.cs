@@ -35,15 +35,13 @@ public static unsafe class NativeJson
 	/// </summary>
 	static string JsonName(string fieldName) => Regex.Replace(fieldName, "^_(.+)_k__BackingField$", "$1");
 
-	static bool IsArray(Type type) => type.IsGenericType && type.Name.StartsWith("Il2Cpp") && type.Name.Contains("Array");
-
 	public static object Read(JToken token, Type type)
 	{
 		if (token == null || token.Type == JTokenType.Null)
 			return type.IsValueType ? Activator.CreateInstance(type) : null;
 		if (!typeof(Il2CppObjectBase).IsAssignableFrom(type))
 			return token.ToObject(type, serializer);
-		if (IsArray(type))
+		if (NativeRuntime.IsArray(type))
 		{
 			var items = (JArray)token;
 			Type elementType = type.GetGenericArguments()[0];
@@ -89,7 +87,7 @@ public static unsafe class NativeJson
 		if (value is not Il2CppObjectBase obj)
 			return value == null ? JValue.CreateNull() : JToken.FromObject(value, serializer);
 		Type type = NativeRuntime.ClassOfObject(obj.Pointer).Type;
-		if (IsArray(type))
+		if (NativeRuntime.IsArray(type))
 		{
 			Type elementType = type.GetGenericArguments()[0];
 			int size = NativeRuntime.ElementSize(elementType);

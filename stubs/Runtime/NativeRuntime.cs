@@ -148,7 +148,7 @@ public static unsafe class NativeRuntime
 
 	public static NativeClass ClassOfObject(IntPtr obj) => Class(*(IntPtr*)obj);
 
-	static bool IsArray(Type type) => type.IsGenericType && type.GetGenericTypeDefinition() is var d
+	public static bool IsArray(Type type) => type.IsGenericType && type.GetGenericTypeDefinition() is var d
 		&& (d == typeof(Il2CppStructArray<>) || d == typeof(Il2CppReferenceArray<>));
 
 	public static bool IsValueProxy(Type type) => typeof(Il2CppSystem.ValueType).IsAssignableFrom(type);
