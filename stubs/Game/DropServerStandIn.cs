@@ -14,7 +14,7 @@ namespace StandIn;
 
 public sealed class DropServerStandIn : IDisposable
 {
-	const int JsonParseError = 3, NotImplementedError = 4;
+	const int Unknown = 1, JsonParseError = 3, NotImplementedError = 4;
 
 	/// <summary>
 	/// A failed call: the error code and message the server answers with.
@@ -124,6 +124,11 @@ public sealed class DropServerStandIn : IDisposable
 		{
 			answer = new JObject { ["ErrorCode"] = e.Code, ["ErrorMessage"] = e.Message };
 			context.Response.StatusCode = e.Code == NotImplementedError ? 404 : 400;
+		}
+		catch (Exception e)
+		{
+			answer = new JObject { ["ErrorCode"] = Unknown, ["ErrorMessage"] = e.Message };
+			context.Response.StatusCode = 500;
 		}
 		byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
 		context.Response.ContentType = "application/json";

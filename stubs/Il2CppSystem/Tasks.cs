@@ -17,7 +17,7 @@ public class Task<T> : Task
 	public Task(IntPtr pointer) : base(pointer) { }
 
 	/// <summary>
-	/// Waits for the task; throws the exception it holds, else returns its result.
+	/// Throws the exception the task holds, else returns its result.
 	/// </summary>
 	public T Result => (T)NativeRuntime.ReadValue(NativeRuntime.TaskResult(Pointer), typeof(T), false, true);
 }
