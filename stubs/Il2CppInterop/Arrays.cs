@@ -69,8 +69,4 @@ public sealed unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T 
 		get => (T)NativeRuntime.Wrap(*(IntPtr*)ElementAddress(index), typeof(T));
 		set => *(IntPtr*)ElementAddress(index) = value?.Pointer ?? IntPtr.Zero;
 	}
-
-	public static implicit operator Il2CppReferenceArray<T>(T[] values) => values == null ? null : new Il2CppReferenceArray<T>(values);
-
-	public static implicit operator T[](Il2CppReferenceArray<T> array) => array?.ToArray();
 }

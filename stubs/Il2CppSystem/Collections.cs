@@ -1,6 +1,5 @@
 // Stand-in for the game's proxied Dictionary: a native object whose entries live in the runtime stand-in.
 using System;
-using System.Collections.Generic;
 using StandIn;
 
 namespace Il2CppSystem.Collections.Generic;
@@ -14,6 +13,4 @@ public class Dictionary<TKey, TValue> : Object
 	System.Collections.Generic.Dictionary<TKey, TValue> Entries => (System.Collections.Generic.Dictionary<TKey, TValue>)NativeRuntime.Payload(Pointer);
 
 	public void Add(TKey key, TValue value) => Entries.Add(key, value);
-
-	public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator() => Entries.GetEnumerator();
 }

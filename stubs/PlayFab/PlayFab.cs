@@ -35,7 +35,6 @@ namespace PlayFab
 
 	public class PlayFabError
 	{
-		public int HttpCode;
 		public string ErrorMessage;
 	}
 
@@ -60,8 +59,8 @@ namespace PlayFab
 				using var answer = await httpClient.PostAsync(PlayFabSettings.FunctionEndPoint + request.FunctionName, content);
 				var body = JObject.Parse(await answer.Content.ReadAsStringAsync());
 				if (answer.IsSuccessStatusCode)
-					return new PlayFabResult<ExecuteFunctionResult> { Result = new ExecuteFunctionResult { FunctionName = request.FunctionName, FunctionResult = body["Data"] } };
-				return new PlayFabResult<ExecuteFunctionResult> { Error = new PlayFabError { HttpCode = (int)answer.StatusCode, ErrorMessage = (string)body["ErrorMessage"] } };
+					return new PlayFabResult<ExecuteFunctionResult> { Result = new ExecuteFunctionResult { FunctionResult = body["Data"] } };
+				return new PlayFabResult<ExecuteFunctionResult> { Error = new PlayFabError { ErrorMessage = (string)body["ErrorMessage"] } };
 			}
 			catch (HttpRequestException e)
 			{
@@ -75,9 +74,7 @@ namespace PlayFab.CloudScriptModels
 {
 	public enum CloudScriptRevisionOption
 	{
-		Live,
-		Latest,
-		Specific
+		Live
 	}
 
 	public class ExecuteFunctionRequest
@@ -90,7 +87,6 @@ namespace PlayFab.CloudScriptModels
 
 	public class ExecuteFunctionResult
 	{
-		public string FunctionName;
 		public object FunctionResult;
 	}
 }
