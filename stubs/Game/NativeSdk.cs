@@ -15,9 +15,9 @@ public static unsafe class NativeSdk
 	public const int ApiVersion = 1;
 	public const int BuildRev = 100;
 	public const string DefaultSubUrl = "api/";
-	public const int BasicInventoryLimit = 5;
-	public const int AdvancedInventoryLimit = 4;
-	public const int SpecializedInventoryLimit = 3;
+	const int BasicInventoryLimit = 5;
+	const int AdvancedInventoryLimit = 4;
+	const int SpecializedInventoryLimit = 3;
 
 	const int Unknown = 1, ConnectionError = 2, JsonParseError = 3;
 
@@ -208,7 +208,7 @@ public static unsafe class NativeSdk
 	{
 		Type arrayType = FindField(klass, name).Type;
 		IntPtr array = NewArray(arrayType, values.Length);
-		int size = ElementSize(arrayType.GetGenericArguments()[0]);
+		int size = FieldSize(arrayType.GetGenericArguments()[0]);
 		for (int i = 0; i < values.Length; i++)
 			*(T*)(array + ArrayDataOffset + i * size) = values[i];
 		return array;

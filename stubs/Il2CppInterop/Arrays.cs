@@ -15,7 +15,7 @@ public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase
 	{
 		if ((uint)index >= (uint)Length)
 			throw new IndexOutOfRangeException();
-		return Pointer + NativeRuntime.ArrayDataOffset + index * NativeRuntime.ElementSize(typeof(T));
+		return Pointer + NativeRuntime.ArrayDataOffset + index * NativeRuntime.FieldSize(typeof(T));
 	}
 
 	public abstract T this[int index] { get; set; }

@@ -45,7 +45,7 @@ public static unsafe class NativeJson
 		{
 			var items = (JArray)token;
 			Type elementType = type.GetGenericArguments()[0];
-			int size = NativeRuntime.ElementSize(elementType);
+			int size = NativeRuntime.FieldSize(elementType);
 			IntPtr array = NativeRuntime.NewArray(type, items.Count);
 			for (int i = 0; i < items.Count; i++)
 				WriteField(array + NativeRuntime.ArrayDataOffset + i * size, elementType, items[i]);
@@ -90,7 +90,7 @@ public static unsafe class NativeJson
 		if (NativeRuntime.IsArray(type))
 		{
 			Type elementType = type.GetGenericArguments()[0];
-			int size = NativeRuntime.ElementSize(elementType);
+			int size = NativeRuntime.FieldSize(elementType);
 			long length = *(long*)(obj.Pointer + NativeRuntime.ArrayLengthOffset);
 			return new JArray(Enumerable.Range(0, (int)length).Select(i => ReadField(obj.Pointer + NativeRuntime.ArrayDataOffset + i * size, elementType)));
 		}

@@ -216,8 +216,6 @@ public static unsafe class NativeRuntime
 	public static int FieldSize(Type type) =>
 		type.IsValueType ? SizeOf(type) : IsValueProxy(type) ? ClassOf(type).InstanceSize - HeaderSize : IntPtr.Size;
 
-	public static int ElementSize(Type elementType) => FieldSize(elementType);
-
 	public static NativeField FindField(NativeClass klass, string nativeName)
 	{
 		lock (gate)
@@ -276,7 +274,7 @@ public static unsafe class NativeRuntime
 
 	public static IntPtr NewArray(Type arrayType, long length)
 	{
-		IntPtr array = Alloc(ArrayDataOffset + (int)length * ElementSize(arrayType.GetGenericArguments()[0]));
+		IntPtr array = Alloc(ArrayDataOffset + (int)length * FieldSize(arrayType.GetGenericArguments()[0]));
 		*(IntPtr*)array = ClassOf(arrayType).Handle;
 		*(long*)(array + ArrayLengthOffset) = length;
 		return array;
