@@ -97,9 +97,10 @@ namespace DropServer {
           RevisionSelection = CloudScriptRevisionOption.Live  // Set revisionSelection to Live so we can see the changes made right away.
       });
 
-      // Unwraps only the function's own return value and reparses it as TResult. There is no check
-      // on result.Error, so a failed call or a null FunctionResult surfaces as an exception here
-      // rather than as a result value.
+      // A failed call, or a function that gave back nothing, is reported with the service's message;
+      // otherwise the function's own return value is reparsed as TResult.
+      if (result.Error != null || result.Result?.FunctionResult == null)
+        throw new InvalidOperationException($"Cloud function {funcName} failed: {result.Error?.ErrorMessage ?? "it returned nothing"}");
       return PlayFabSimpleJson.DeserializeObject<TResult>(result.Result.FunctionResult.ToString());
     }
   }

@@ -25,6 +25,7 @@ public class PlayFabClientTests : IDisposable
 	public async Task FailedCallSurfacesAsAnException()
 	{
 		server.Dispose();
-		await Assert.ThrowsAsync<NullReferenceException>(() => new DropServerClientAPIViaPlayFab("entity-1", false).AddAsync(new AddRequest { X = 2, Y = 3 }));
+		var thrown = await Assert.ThrowsAsync<InvalidOperationException>(() => new DropServerClientAPIViaPlayFab("entity-1", false).AddAsync(new AddRequest { X = 2, Y = 3 }));
+		Assert.Contains("Cloud function Add failed", thrown.Message);
 	}
 }
