@@ -17,7 +17,7 @@ public class ContextDumpResult : Il2CppSystem.Object
 		{
 			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context));
 			Il2CppSystem.Object result;
-			if (intPtr != (IntPtr)0)
+			if (intPtr != IntPtr.Zero)
 			{
 				Il2CppSystem.Object @object = new Il2CppSystem.Object(intPtr);
 				result = @object;
@@ -33,7 +33,7 @@ public class ContextDumpResult : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stored through the write barrier so the native collector keeps the referenced object
 			// alive. Null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

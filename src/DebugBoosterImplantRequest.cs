@@ -42,14 +42,14 @@ public class DebugBoosterImplantRequest : DropServerTokenRequestCommon
 			{
 				// The byte* cast keeps the offset in bytes. The native bool is read as a single
 				// byte at that address.
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear)) = value;
 			}
 		}
 	}
@@ -60,14 +60,14 @@ public class DebugBoosterImplantRequest : DropServerTokenRequestCommon
 		{
 			unsafe
 			{
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize)) = value;
 			}
 		}
 	}
@@ -82,7 +82,7 @@ public class DebugBoosterImplantRequest : DropServerTokenRequestCommon
 				Il2CppStructArray<uint> result;
 				// A zero pointer means the native field holds no array, so callers get null
 				// instead of a wrapper around address zero.
-				if (intPtr != (IntPtr)0)
+				if (intPtr != IntPtr.Zero)
 				{
 					// The wrapper shares the native array, so element writes through it change the
 					// request itself.

@@ -21,14 +21,14 @@ public class DebugVanityItemRequest : DropServerTokenRequestCommon
 			unsafe
 			{
 				// The offset is in bytes, and the bool occupies one byte at that address.
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clear)) = value;
 			}
 		}
 	}
@@ -39,14 +39,14 @@ public class DebugVanityItemRequest : DropServerTokenRequestCommon
 		{
 			unsafe
 			{
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize));
 			}
 		}
 		set
 		{
 			unsafe
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Randomize)) = value;
 			}
 		}
 	}
@@ -60,7 +60,7 @@ public class DebugVanityItemRequest : DropServerTokenRequestCommon
 				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AddVanityItemIds));
 				Il2CppStructArray<uint> result;
 				// An unset native field yields null, not an empty array.
-				if (intPtr != (IntPtr)0)
+				if (intPtr != IntPtr.Zero)
 				{
 					// The wrapper shares the native array, so changing its elements edits this
 					// request.

@@ -63,7 +63,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The single argument slot holds the unboxed address of resp, not its object pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)resp).Pointer);
+		*ptr = IL2CPP.il2cpp_object_unbox(resp.Pointer);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ProcessHttpResponse_Public_Static_TResult_DropServerHttpResponse_0<TResult>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		// A native exception comes back through the out pointer and is rethrown here, before the
 		// result pointer is read.
@@ -101,7 +101,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The constructor takes no arguments, so a null argument array is passed.
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

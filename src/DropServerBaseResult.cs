@@ -83,7 +83,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error));
 			nint num2 = *(nint*)num;
 			DropServerError result;
 			// A zero native reference maps to null rather than to a wrapper around a zero pointer.
@@ -113,7 +113,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomData));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomData));
 			nint num2 = *(nint*)num;
 			global::Il2CppSystem.Object result;
 			if (num2 != 0)

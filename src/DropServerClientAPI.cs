@@ -111,7 +111,7 @@ public class DropServerClientAPI : Object
         // A null context, which is the default, goes through as a zero pointer, so the native
         // constructor receives null.
         intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playFabAuthenticationContext);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         // Turns a native exception into a managed throw. It has to run before anything relies on
         // the call having succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -131,7 +131,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAsync_Public_Virtual_Final_New_Task_1_AddResult_AddRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAsync_Public_Virtual_Final_New_Task_1_AddResult_AddRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<AddResult> result;
@@ -161,7 +161,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTesterAsync_Public_Virtual_Final_New_Task_1_IsTesterResult_IsTesterRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTesterAsync_Public_Virtual_Final_New_Task_1_IsTesterResult_IsTesterRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<IsTesterResult> result;
@@ -187,7 +187,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RundownProgressionAsync_Public_Virtual_Final_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RundownProgressionAsync_Public_Virtual_Final_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<RundownProgressionResult> result;
@@ -213,7 +213,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Virtual_Final_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Virtual_Final_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<ClearRundownProgressionResult> result;
@@ -239,7 +239,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<GetBoosterImplantPlayerDataResult> result;
@@ -265,7 +265,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<UpdateBoosterImplantPlayerDataResult> result;
@@ -291,7 +291,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Virtual_Final_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Virtual_Final_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<DebugBoosterImplantResult> result;
@@ -317,7 +317,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSessionAsync_Public_Virtual_Final_New_Task_1_NewSessionResult_NewSessionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSessionAsync_Public_Virtual_Final_New_Task_1_NewSessionResult_NewSessionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<NewSessionResult> result;
@@ -343,7 +343,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LayerProgressionAsync_Public_Virtual_Final_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LayerProgressionAsync_Public_Virtual_Final_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<LayerProgressionResult> result;
@@ -369,7 +369,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Virtual_Final_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Virtual_Final_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<ConsumeBoostersResult> result;
@@ -395,7 +395,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSessionAsync_Public_Virtual_Final_New_Task_1_EndSessionResult_EndSessionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSessionAsync_Public_Virtual_Final_New_Task_1_EndSessionResult_EndSessionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<EndSessionResult> result;
@@ -421,7 +421,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<GetInventoryPlayerDataResult> result;
@@ -447,7 +447,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<UpdateVanityItemPlayerDataResult> result;
@@ -473,7 +473,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugVanityItemAsync_Public_Virtual_Final_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugVanityItemAsync_Public_Virtual_Final_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<DebugVanityItemResult> result;
@@ -499,7 +499,7 @@ public class DropServerClientAPI : Object
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(urlPath);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FullUrl_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FullUrl_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }
@@ -561,7 +561,7 @@ public class DropServerClientAPI : Object
         {
             // Field address is the object base plus the field offset. The value stored there is a
             // native string pointer.
-            IntPtr value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EndPoint));
+            IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EndPoint));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
         }
         set
@@ -580,7 +580,7 @@ public class DropServerClientAPI : Object
     {
         get
         {
-            IntPtr value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playFabAuthenticationContext));
+            IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playFabAuthenticationContext));
             IntPtr intPtr = *(IntPtr*)(void*)value;
             PlayFabAuthenticationContext result;
             // A zero field reads back as null rather than as a wrapper over a zero pointer.

@@ -98,7 +98,7 @@ public class DropServerHttp : global::Il2CppSystem.Object
 		get
 		{
 			global::System.IntPtr il2cppPtr;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::DropServer.DropServerHttp.NativeFieldInfoPtr_m_httpClient, (void*)(&il2cppPtr));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::DropServer.DropServerHttp.NativeFieldInfoPtr_m_httpClient, &il2cppPtr);
 			global::System.IntPtr intPtr = il2cppPtr;
 			global::Il2CppSystem.Net.Http.HttpClient result;
 			if (intPtr == global::System.IntPtr.Zero)

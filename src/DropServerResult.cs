@@ -17,7 +17,7 @@ public class DropServerResult<TResult> : DropServerBaseResult
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result));
 			// num points at the field itself, not at an object. A value-type result is read in
 			// place rather than from a box. There is no setter.
 			return IL2CPP.PointerToValueGeneric<TResult>((IntPtr)(void*)num, isFieldPointer: true, valueTypeWouldBeBoxed: false);

@@ -34,7 +34,7 @@ namespace DropServer
             // values. The call below runs the native constructor on it.
             IntPtr ptr = IntPtr.Zero;
             void** __args = stackalloc void*[0];
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -62,7 +62,7 @@ namespace DropServer
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = IntPtr.Zero;
             void** __args = stackalloc void*[0];
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_RequestContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_RequestContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             // Turns an exception raised on the native side into a managed throw. It must come
             // before the result is used, because the result means nothing once an exception is
             // reported.
@@ -85,7 +85,7 @@ namespace DropServer
             // passed on as a native null.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return (__result == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(__result);
         }
@@ -102,7 +102,7 @@ namespace DropServer
             // A null result is passed on as a native null. Whether that is accepted is decided on
             // the native side.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RequestContext_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RequestContext_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return (__result == IntPtr.Zero) ? null : new DropServer.RequestContext(__result);
         }
@@ -177,7 +177,7 @@ namespace DropServer
         {
             IntPtr ptr = IntPtr.Zero;
             void** __args = stackalloc void*[0];
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -189,7 +189,7 @@ namespace DropServer
             // A null message is passed through as a native null. Any other message is copied into
             // a new native string on each call.
             __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -201,7 +201,7 @@ namespace DropServer
             __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
             // A null inner exception is passed through as a native null.
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(inner);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -212,7 +212,7 @@ namespace DropServer
             __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
             // The error code is a value type, so its address is passed.
             __args[1] = &errorCode;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_DropServerErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_DropServerErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -257,7 +257,7 @@ namespace DropServer
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = IntPtr.Zero;
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_DropServerErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_DropServerErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The native call returns a value-type result boxed, so it is unboxed and copied
                 // out here. The result pointer is only read after the exception check has passed.
@@ -273,7 +273,7 @@ namespace DropServer
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = IntPtr.Zero;
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Copies the native string into a managed one, and a native null becomes null.
                 return IL2CPP.Il2CppStringToManaged(__result);
@@ -288,7 +288,7 @@ namespace DropServer
                 // The managed value is copied into a new native string before the native setter
                 // runs.
                 __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -302,7 +302,7 @@ namespace DropServer
             // The method is looked up on the object's own class each call, so an override in a
             // native subclass runs instead of the base implementation bound in the static
             // constructor.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -316,7 +316,7 @@ namespace DropServer
         {
             IntPtr ptr = IntPtr.Zero;
             void** __args = stackalloc void*[0];
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         

@@ -44,7 +44,7 @@ public class GetBoosterImplantPlayerDataRequest : DropServerTokenRequestCommon
 	{
 		get
 		{
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId);
 			// Reads the value straight from native memory each time. Nothing is cached on the
 			// managed side, so native writes show up at once.
 			return *(uint*)fieldPointer;
@@ -52,7 +52,7 @@ public class GetBoosterImplantPlayerDataRequest : DropServerTokenRequestCommon
 
 		set
 		{
-			*(uint*)((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId)) = value;
+			*(uint*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId)) = value;
 		}
 	}
 }

@@ -43,7 +43,7 @@ public class GetBoosterImplantPlayerDataResult : global::Il2CppSystem.Object
 		{
 			// Throws if this wrapper no longer points at a native object. The offset is added to
 			// the object start to reach Data.
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
 			// Data is boxed into a new object on every get. Keep one copy while reading several
 			// members instead of calling Data repeatedly, since each call allocates.
 			return new global::DropServer.BoosterImplants.BoosterImplantPlayerData(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DropServer.BoosterImplants.BoosterImplantPlayerData>.NativeClassPtr, fieldPointer));

@@ -47,14 +47,14 @@ public class GetInventoryPlayerDataRequest : DropServerTokenRequestCommon
 		{
 			// The field address is the native object start plus the field's byte offset. The call
 			// throws if this wrapper has no native object behind it.
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId);
 			return *(uint*)fieldPointer;
 		}
 
 		// Writes all four bytes in place on the native object, with no range check on the value.
 		set
 		{
-			*(uint*)((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId)) = value;
+			*(uint*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxBackendTemplateId)) = value;
 		}
 	}
 }

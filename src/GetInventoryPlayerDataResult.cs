@@ -49,7 +49,7 @@ public class GetInventoryPlayerDataResult : global::Il2CppSystem.Object
 		{
 			// Offset lookup is repeated on every get. Only the field info pointer is cached, in
 			// the static constructor.
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Boosters);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Boosters);
 			// Boxing copies the field's current bytes into a new object. Edits made through the
 			// returned wrapper therefore never reach this result, and each get returns a fresh
 			// copy.
@@ -62,7 +62,7 @@ public class GetInventoryPlayerDataResult : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VanityItems);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VanityItems);
 			// Uses the same boxing copy as Boosters, so the two properties are independent
 			// snapshots taken at the time of each get.
 			return new global::DropServer.VanityItems.VanityItemPlayerData(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DropServer.VanityItems.VanityItemPlayerData>.NativeClassPtr, fieldPointer));

@@ -42,18 +42,18 @@ namespace DropServer
       // This call only checks that the wrapper still points at a native object, and fails early if
       // it does not. Its return value is discarded on purpose, so the same conversion is repeated
       // inside the invoke call below.
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       // The single slot holds the request pointer. It lives on the stack only for the duration of
       // this call, so the native side must not keep the array after invoke returns.
       IntPtr* _params = stackalloc IntPtr[1];
       // A null request is passed through as a zero pointer, not rejected here. What happens with a
       // zero pointer is up to the native implementation.
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       // Dispatch goes through il2cpp_object_get_virtual_method on the instance rather than calling
       // the stored method pointer directly. The stored pointer names an abstract slot, so the
       // native object's own override has to be looked up before invoking.
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_AddAsync_Public_Abstract_Virtual_New_Task_1_AddResult_AddRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_AddAsync_Public_Abstract_Virtual_New_Task_1_AddResult_AddRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       // This must run before the result pointer is used. A native exception comes back through
       // returnValue while obj is meaningless, and this call turns that exception into a managed
       // one.
@@ -61,7 +61,7 @@ namespace DropServer
       IntPtr ptr = obj;
       // A zero pointer maps to a null Task rather than a wrapper around zero. Callers must check
       // for null before awaiting or reading the result.
-      return ptr == IntPtr.Zero ? (Task<AddResult>) null : new Task<AddResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<AddResult>(ptr);
     }
     
     /// <summary>
@@ -71,14 +71,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<IsTesterResult> IsTesterAsync(IsTesterRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_IsTesterAsync_Public_Abstract_Virtual_New_Task_1_IsTesterResult_IsTesterRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_IsTesterAsync_Public_Abstract_Virtual_New_Task_1_IsTesterResult_IsTesterRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<IsTesterResult>) null : new Task<IsTesterResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<IsTesterResult>(ptr);
     }
     
     /// <summary>
@@ -88,14 +88,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<RundownProgressionResult> RundownProgressionAsync(RundownProgressionRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_RundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_RundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<RundownProgressionResult>) null : new Task<RundownProgressionResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<RundownProgressionResult>(ptr);
     }
     
     /// <summary>
@@ -105,14 +105,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<ClearRundownProgressionResult> ClearRundownProgressionAsync(ClearRundownProgressionRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<ClearRundownProgressionResult>) null : new Task<ClearRundownProgressionResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<ClearRundownProgressionResult>(ptr);
     }
     
     /// <summary>
@@ -122,14 +122,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<GetBoosterImplantPlayerDataResult> GetBoosterImplantPlayerDataAsync(GetBoosterImplantPlayerDataRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<GetBoosterImplantPlayerDataResult>) null : new Task<GetBoosterImplantPlayerDataResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<GetBoosterImplantPlayerDataResult>(ptr);
     }
     
     /// <summary>
@@ -139,14 +139,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<UpdateBoosterImplantPlayerDataResult> UpdateBoosterImplantPlayerDataAsync(UpdateBoosterImplantPlayerDataRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<UpdateBoosterImplantPlayerDataResult>) null : new Task<UpdateBoosterImplantPlayerDataResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<UpdateBoosterImplantPlayerDataResult>(ptr);
     }
     
     /// <summary>
@@ -155,14 +155,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<DebugBoosterImplantResult> DebugBoosterImplantAsync(DebugBoosterImplantRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Abstract_Virtual_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Abstract_Virtual_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<DebugBoosterImplantResult>) null : new Task<DebugBoosterImplantResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<DebugBoosterImplantResult>(ptr);
     }
     
     /// <summary>
@@ -172,14 +172,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<NewSessionResult> NewSessionAsync(NewSessionRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_NewSessionAsync_Public_Abstract_Virtual_New_Task_1_NewSessionResult_NewSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_NewSessionAsync_Public_Abstract_Virtual_New_Task_1_NewSessionResult_NewSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<NewSessionResult>) null : new Task<NewSessionResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<NewSessionResult>(ptr);
     }
     
     /// <summary>
@@ -188,14 +188,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<LayerProgressionResult> LayerProgressionAsync(LayerProgressionRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_LayerProgressionAsync_Public_Abstract_Virtual_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_LayerProgressionAsync_Public_Abstract_Virtual_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<LayerProgressionResult>) null : new Task<LayerProgressionResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<LayerProgressionResult>(ptr);
     }
     
     /// <summary>
@@ -205,14 +205,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<ConsumeBoostersResult> ConsumeBoostersAsync(ConsumeBoostersRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Abstract_Virtual_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Abstract_Virtual_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<ConsumeBoostersResult>) null : new Task<ConsumeBoostersResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<ConsumeBoostersResult>(ptr);
     }
     
     /// <summary>
@@ -221,14 +221,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<EndSessionResult> EndSessionAsync(EndSessionRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_EndSessionAsync_Public_Abstract_Virtual_New_Task_1_EndSessionResult_EndSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_EndSessionAsync_Public_Abstract_Virtual_New_Task_1_EndSessionResult_EndSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<EndSessionResult>) null : new Task<EndSessionResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<EndSessionResult>(ptr);
     }
     
     /// <summary>
@@ -237,14 +237,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<GetInventoryPlayerDataResult> GetInventoryPlayerDataAsync(GetInventoryPlayerDataRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<GetInventoryPlayerDataResult>) null : new Task<GetInventoryPlayerDataResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<GetInventoryPlayerDataResult>(ptr);
     }
     
     /// <summary>
@@ -254,14 +254,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<UpdateVanityItemPlayerDataResult> UpdateVanityItemPlayerDataAsync(UpdateVanityItemPlayerDataRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<UpdateVanityItemPlayerDataResult>) null : new Task<UpdateVanityItemPlayerDataResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<UpdateVanityItemPlayerDataResult>(ptr);
     }
     
     /// <summary>
@@ -270,14 +270,14 @@ namespace DropServer
     [CallerCount(0)]
     public unsafe virtual Task<DebugVanityItemResult> DebugVanityItemAsync(DebugVanityItemRequest request)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr returnValue;
       IntPtr* _params = stackalloc IntPtr[1];
-      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), IDropServerClientAPI.NativeMethodInfoPtr_DebugVanityItemAsync_Public_Abstract_Virtual_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnValue);
+      _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugVanityItemAsync_Public_Abstract_Virtual_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
       IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? (Task<DebugVanityItemResult>) null : new Task<DebugVanityItemResult>(ptr);
+      return ptr == IntPtr.Zero ? null : new Task<DebugVanityItemResult>(ptr);
     }
     
     static IDropServerClientAPI()

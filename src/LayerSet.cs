@@ -11,7 +11,7 @@ namespace DropServer
 				// Address is the object's native base plus the field offset read at runtime, so it
 				// keeps working if the native layout moves; this throws when the wrapper holds no
 				// native pointer.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LayerSet<TData>.NativeFieldInfoPtr_Main));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LayerSet<TData>.NativeFieldInfoPtr_Main));
 				// Reads straight from native memory on every call with nothing cached, so each
 				// read reflects the current native value.
 				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TData>(intPtr, true, false);
@@ -49,7 +49,7 @@ namespace DropServer
 			get
 			{
 				// Same offset read as Main, using the Secondary field.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LayerSet<TData>.NativeFieldInfoPtr_Secondary));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LayerSet<TData>.NativeFieldInfoPtr_Secondary));
 				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TData>(intPtr, true, false);
 			}
 		}
@@ -59,7 +59,7 @@ namespace DropServer
 			get
 			{
 				// Same offset read as Main, using the Third field.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LayerSet<TData>.NativeFieldInfoPtr_Third));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LayerSet<TData>.NativeFieldInfoPtr_Third));
 				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TData>(intPtr, true, false);
 			}
 		}

@@ -45,7 +45,7 @@ public class UpdateBoosterImplantPlayerDataRequest : DropServerTokenRequestCommo
 		get
 		{
 			// Finds the embedded Transaction value inside the native request object.
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transaction);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transaction);
 			// The returned wrapper is a boxed copy. Changing it does not change the Transaction
 			// stored in this request, and the property offers no setter to write a copy back.
 			return new global::DropServer.BoosterImplants.BoosterImplantTransaction(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DropServer.BoosterImplants.BoosterImplantTransaction>.NativeClassPtr, fieldPointer));

@@ -43,7 +43,7 @@ public class UpdateBoosterImplantPlayerDataResult : global::Il2CppSystem.Object
 		get
 		{
 			// Base pointer plus the Data offset. This fails if the wrapper has no native object.
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
 			// Boxing copies Data, so the wrapper reflects the value at the moment of the get and
 			// later native changes are not seen through it.
 			return new global::DropServer.BoosterImplants.BoosterImplantPlayerData(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DropServer.BoosterImplants.BoosterImplantPlayerData>.NativeClassPtr, fieldPointer));

@@ -45,7 +45,7 @@ public class UpdateVanityItemPlayerDataRequest : DropServerTokenRequestCommon
 		get
 		{
 			// Reaches the embedded Transaction inside the native request object.
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transaction);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transaction);
 			// Each get boxes a new copy of Transaction. Edits made to the returned wrapper are not
 			// written back into the request.
 			return new global::DropServer.VanityItems.VanityItemServiceTransaction(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DropServer.VanityItems.VanityItemServiceTransaction>.NativeClassPtr, fieldPointer));

@@ -44,7 +44,7 @@ public class UpdateVanityItemPlayerDataResult : global::Il2CppSystem.Object
 		{
 			// Field address is the object start plus the Data offset. This throws if the wrapper
 			// has no native object.
-			global::System.IntPtr fieldPointer = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+			global::System.IntPtr fieldPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
 			// Boxing copies the Data value into a new object on each get, so repeated reads
 			// allocate and never alias each other.
 			return new global::DropServer.VanityItems.VanityItemPlayerData(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DropServer.VanityItems.VanityItemPlayerData>.NativeClassPtr, fieldPointer));

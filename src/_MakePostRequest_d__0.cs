@@ -49,12 +49,12 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				return *(int*)(void*)intPtr;
 			}
 			set
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				*(int*)(void*)intPtr = value;
 			}
 		}
@@ -68,7 +68,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 				return new AsyncTaskMethodBuilder<TResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<TResult>>.NativeClassPtr, intPtr));
 			}
 		}
@@ -77,7 +77,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
 				return IL2CPP.PointerToValueGeneric<TRequest>(intPtr, true, false);
 			}
 		}
@@ -86,7 +86,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullUrl);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullUrl);
 				// Reads the native string pointer held in the field and converts it to a managed
 				// string.
 				return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)intPtr);
@@ -96,7 +96,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			set
 			{
 				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullUrl), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullUrl), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -104,7 +104,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Dictionary<string, string> result;
 				// A zero field yields null rather than a wrapper around a zero pointer.
@@ -123,7 +123,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// This is a reference field, so the write goes through the barrier instead of a
 				// raw pointer store.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -135,7 +135,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
 				return new TaskAwaiter<DropServerHttpResponse>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<DropServerHttpResponse>>.NativeClassPtr, intPtr));
 			}
 		}
@@ -180,7 +180,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			IntPtr* param = null;
 			// Instance methods of a value type expect the address of its data, so the boxed
 			// pointer is unboxed before the call.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)param, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -193,7 +193,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The instance is unboxed here, the same as in MoveNext. Only the argument is an
 			// object pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

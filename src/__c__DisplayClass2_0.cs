@@ -54,12 +54,12 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 					return *(int*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 					*(int*)(void*)intPtr = value;
 				}
 			}
@@ -72,7 +72,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+					IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, intPtr));
 				}
 			}
@@ -85,7 +85,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t);
+					IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Task<DropServerResult<TResult>> result;
 					if (intPtr2 != IntPtr.Zero)
@@ -103,7 +103,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 					IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A reference write, so it goes through the barrier and the garbage collector
 					// sees the new task.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -114,7 +114,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+					IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					DropServerAPIHelper.__c__DisplayClass2_0<TResult> result;
 					if (intPtr2 != IntPtr.Zero)
@@ -130,7 +130,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 				set
 				{
 					IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -141,7 +141,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+					IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
 					return new TaskAwaiter<DropServerResult<TResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<DropServerResult<TResult>>>.NativeClassPtr, intPtr));
 				}
 			}
@@ -182,7 +182,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 				IntPtr* param = null;
 				// The native MoveNext expects the struct's data address, so the boxed pointer is
 				// unboxed first.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)param, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -195,7 +195,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The instance is passed unboxed; only stateMachine goes through as an object
 				// pointer.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -215,7 +215,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccessCallback);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccessCallback);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Action<TResult> result;
 				if (intPtr2 != IntPtr.Zero)
@@ -233,7 +233,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A null value stores IntPtr.Zero, and the getter turns zero back into null, so a
 				// null callback survives a round trip.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccessCallback), ((Il2CppObjectBase)(object)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSuccessCallback), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -241,7 +241,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onErrorCallback);
+				IntPtr intPtr = Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onErrorCallback);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Action<DropServerError> result;
 				if (intPtr2 != IntPtr.Zero)
@@ -258,7 +258,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			{
 				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores null as IntPtr.Zero, the same way as onSuccessCallback.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onErrorCallback), ((Il2CppObjectBase)(object)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onErrorCallback), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -273,7 +273,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -34,7 +34,7 @@ public class BoosterImplantBase : Il2CppSystem.Object
         *ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(lhs);
         ptr2[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rhs);
         // The instance pointer is zero because the native operator is static.
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, (nint)0, (void**)ptr2, out ptr);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, IntPtr.Zero, (void**)ptr2, out ptr);
         // A native exception has to be rethrown before the result is unboxed, because after a
         // fault the returned value carries no meaning.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -50,7 +50,7 @@ public class BoosterImplantBase : Il2CppSystem.Object
         IntPtr* ptr2 = stackalloc nint[2];
         *ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(lhs);
         ptr2[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rhs);
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, (nint)0, (void**)ptr2, out ptr);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, IntPtr.Zero, (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
     }
@@ -108,7 +108,7 @@ public class BoosterImplantBase : Il2CppSystem.Object
             // The offset is looked up on every access rather than stored.
             nint ptr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DropServer.BoosterImplants.BoosterImplantBase.NativeFieldInfoPtr_Id));
             return *(uint*)
-                        (nint)ptr;
+                        ptr;
         }
         set
         {
@@ -122,7 +122,7 @@ public class BoosterImplantBase : Il2CppSystem.Object
         {
             nint ptr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DropServer.BoosterImplants.BoosterImplantBase.NativeFieldInfoPtr_TemplateId));
             return *(uint*)
-                        (nint)ptr;
+                        ptr;
         }
         set
         {
@@ -139,7 +139,7 @@ public class BoosterImplantBase : Il2CppSystem.Object
         {
             nint ptr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DropServer.BoosterImplants.BoosterImplantBase.NativeFieldInfoPtr_UsesRemaining));
             return *(int*)
-                        (nint)ptr;
+                        ptr;
         }
         set
         {

@@ -48,7 +48,7 @@ namespace DropServer.BoosterImplants
                 int returnValue;
                 // The local's type must match the width of the native field. The runtime copies
                 // the field's bytes straight into it.
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_CATEGORY_COUNT, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_CATEGORY_COUNT, &returnValue);
                 return returnValue;
             }
         }
@@ -57,7 +57,7 @@ namespace DropServer.BoosterImplants
             get
             {
                 int returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_BASIC_INVENTORY_LIMIT, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_BASIC_INVENTORY_LIMIT, &returnValue);
                 return returnValue;
             }
         }
@@ -66,7 +66,7 @@ namespace DropServer.BoosterImplants
             get
             {
                 int returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_ADVANCED_INVENTORY_LIMIT, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_ADVANCED_INVENTORY_LIMIT, &returnValue);
                 return returnValue;
             }
         }
@@ -75,7 +75,7 @@ namespace DropServer.BoosterImplants
             get
             {
                 int returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_SPECIALIZED_INVENTORY_LIMIT, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_SPECIALIZED_INVENTORY_LIMIT, &returnValue);
                 return returnValue;
             }
         }
@@ -88,7 +88,7 @@ namespace DropServer.BoosterImplants
             get
             {
                 IntPtr returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_ARTIFACT_TO_BOOSTER_RATIO_FOR_FULL_HEAT, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_ARTIFACT_TO_BOOSTER_RATIO_FOR_FULL_HEAT, &returnValue);
                 // Returns null when the native static holds no array.
                 return returnValue == IntPtr.Zero ? null : new Il2CppStructArray<System.Single>(returnValue);
             }
@@ -104,7 +104,7 @@ namespace DropServer.BoosterImplants
             get
             {
                 int returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_BOOSTER_PRICE, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_BOOSTER_PRICE, &returnValue);
                 return returnValue;
             }
         }
@@ -115,7 +115,7 @@ namespace DropServer.BoosterImplants
                 // This is the sentinel for "no instance". It is read from native code, so it
                 // always matches the native value.
                 uint returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_INVALID_INSTANCE_ID, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_INVALID_INSTANCE_ID, &returnValue);
                 return returnValue;
             }
         }
@@ -128,7 +128,7 @@ namespace DropServer.BoosterImplants
             get
             {
                 IntPtr returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_InventoryLimitPerCategory, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_InventoryLimitPerCategory, &returnValue);
                 return returnValue == IntPtr.Zero ? null : new Il2CppStructArray<System.Int32>(returnValue);
             }
             set
@@ -144,7 +144,7 @@ namespace DropServer.BoosterImplants
             get
             {
                 IntPtr returnValue;
-                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_Categories, (void*)&returnValue);
+                IL2CPP.il2cpp_field_static_get_value(BoosterImplantConstants.NativeFieldInfoPtr_Categories, &returnValue);
                 return returnValue == IntPtr.Zero ? null : new Il2CppStructArray<DropServer.BoosterImplants.BoosterImplantCategory>(returnValue);
             }
             set

@@ -16,12 +16,12 @@ public class BoosterImplantInventoryItem : BoosterImplantBase
 		{
 			// The field address is the object pointer plus the field offset resolved in the static
 			// constructor. A null wrapper throws before any memory is read.
-			IntPtr intPtr = (IntPtr)(checked((long)(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)))));
+			IntPtr intPtr = (IntPtr)(checked((long)(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)))));
 			return *(uint*)(void*)intPtr;
 		}
 		set
 		{
-			*(uint*)(void*)checked((long)(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)))) = value;
+			*(uint*)(void*)checked((long)(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)))) = value;
 		}
 	}
 	public unsafe bool IsTouched

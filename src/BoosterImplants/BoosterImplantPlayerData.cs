@@ -45,7 +45,7 @@ namespace DropServer.BoosterImplants
         {
             get
             {
-                System.IntPtr ptr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.PerBoosterCategoryData<T>.NativeFieldInfoPtr_Basic)));
+                System.IntPtr ptr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.PerBoosterCategoryData<T>.NativeFieldInfoPtr_Basic)));
                 // The value is read from the field's place inside this object; the result does not
                 // track later changes to the field.
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
@@ -56,7 +56,7 @@ namespace DropServer.BoosterImplants
         {
             get
             {
-                System.IntPtr ptr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.PerBoosterCategoryData<T>.NativeFieldInfoPtr_Advanced)));
+                System.IntPtr ptr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.PerBoosterCategoryData<T>.NativeFieldInfoPtr_Advanced)));
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
             }
         }
@@ -65,7 +65,7 @@ namespace DropServer.BoosterImplants
         {
             get
             {
-                System.IntPtr ptr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.PerBoosterCategoryData<T>.NativeFieldInfoPtr_Specialized)));
+                System.IntPtr ptr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.PerBoosterCategoryData<T>.NativeFieldInfoPtr_Specialized)));
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
             }
         }
@@ -109,7 +109,7 @@ namespace DropServer.BoosterImplants
         {
             get
             {
-                System.IntPtr ptr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_Basic)));
+                System.IntPtr ptr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_Basic)));
                 // Boxing copies the nested struct out of this object, so the returned Category is
                 // a separate copy: setting Currency, Missed, MissedAck or Inventory on it leaves
                 // this record unchanged unless the copy is written back some other way.
@@ -121,7 +121,7 @@ namespace DropServer.BoosterImplants
         {
             get
             {
-                System.IntPtr ptr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_Advanced)));
+                System.IntPtr ptr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_Advanced)));
                 return new DropServer.BoosterImplants.BoosterImplantPlayerData.Category(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.BoosterImplants.BoosterImplantPlayerData.Category>.NativeClassPtr, ptr));
             }
         }
@@ -130,7 +130,7 @@ namespace DropServer.BoosterImplants
         {
             get
             {
-                System.IntPtr ptr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_Specialized)));
+                System.IntPtr ptr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_Specialized)));
                 return new DropServer.BoosterImplants.BoosterImplantPlayerData.Category(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.BoosterImplants.BoosterImplantPlayerData.Category>.NativeClassPtr, ptr));
             }
         }
@@ -143,7 +143,7 @@ namespace DropServer.BoosterImplants
         {
             get
             {
-                System.IntPtr sourcePtr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_New)));
+                System.IntPtr sourcePtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.NativeFieldInfoPtr_New)));
                 // The native field holds a reference to an array, so it is read as a pointer; a
                 // zero pointer means no array is assigned and maps to null rather than a wrapper
                 // around address zero.
@@ -197,7 +197,7 @@ namespace DropServer.BoosterImplants
             {
                 get
                 {
-                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Inventory)));
+                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Inventory)));
                     // Inventory is a reference field like New: a zero pointer is returned as null,
                     // so callers must handle a category with no array.
                     System.IntPtr il2CppArrayPtr = *((System.IntPtr*)sourcePtr);
@@ -215,14 +215,14 @@ namespace DropServer.BoosterImplants
             {
                 get
                 {
-                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Currency)));
+                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Currency)));
                     // Currency, Missed and MissedAck are plain 32-bit ints stored inline, so they
                     // are read and written directly with no barrier; nothing here checks sign or
                     // range.
                     return *((int*)sourcePtr);
                 }
                 set {
-                    *((int*)((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Currency)))) = value;
+                    *((int*)((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Currency)))) = value;
                 }
             }
 
@@ -230,11 +230,11 @@ namespace DropServer.BoosterImplants
             {
                 get
                 {
-                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Missed)));
+                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Missed)));
                     return *((int*)sourcePtr);
                 }
                 set {
-                    *((int*)((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Missed)))) = value;
+                    *((int*)((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_Missed)))) = value;
                 }
             }
 
@@ -242,11 +242,11 @@ namespace DropServer.BoosterImplants
             {
                 get
                 {
-                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_MissedAck)));
+                    System.IntPtr sourcePtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_MissedAck)));
                     return *((int*)sourcePtr);
                 }
                 set {
-                    *((int*)((System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_MissedAck)))) = value;
+                    *((int*)((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DropServer.BoosterImplants.BoosterImplantPlayerData.Category.NativeFieldInfoPtr_MissedAck)))) = value;
                 }
             }
         }
