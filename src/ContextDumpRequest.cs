@@ -20,7 +20,7 @@ public class ContextDumpRequest : DropServerRequestCommon
 	{
 		// Runs the native constructor on the object allocated by the chained call. Native
 		// exceptions are rethrown as managed ones.
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -19,8 +19,7 @@ public class ContextDumpResult : Il2CppSystem.Object
 			Il2CppSystem.Object result;
 			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppSystem.Object @object = new Il2CppSystem.Object(intPtr);
-				result = @object;
+				result = new Il2CppSystem.Object(intPtr);
 			}
 			else
 			{
@@ -46,7 +45,7 @@ public class ContextDumpResult : Il2CppSystem.Object
 	public unsafe ContextDumpResult()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ContextDumpResult>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

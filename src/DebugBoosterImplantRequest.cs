@@ -86,8 +86,7 @@ public class DebugBoosterImplantRequest : DropServerTokenRequestCommon
 				{
 					// The wrapper shares the native array, so element writes through it change the
 					// request itself.
-					Il2CppStructArray<uint> il2CppStructArray = new Il2CppStructArray<uint>(intPtr);
-					result = il2CppStructArray;
+					result = new Il2CppStructArray<uint>(intPtr);
 				}
 				else
 				{
@@ -124,7 +123,7 @@ public class DebugBoosterImplantRequest : DropServerTokenRequestCommon
 	{
 		// The object is allocated natively by the chained constructor before this body runs the
 		// native constructor on it. A native exception is rethrown here as a managed one.
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -20,7 +20,7 @@ public class DebugBoosterImplantResult : Il2CppSystem.Object
 	{
 		// Runs the native constructor on the freshly allocated object. A native exception surfaces
 		// here as a managed one.
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

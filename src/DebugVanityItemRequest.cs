@@ -64,8 +64,7 @@ public class DebugVanityItemRequest : DropServerTokenRequestCommon
 				{
 					// The wrapper shares the native array, so changing its elements edits this
 					// request.
-					Il2CppStructArray<uint> il2CppStructArray = new Il2CppStructArray<uint>(intPtr);
-					result = il2CppStructArray;
+					result = new Il2CppStructArray<uint>(intPtr);
 				}
 				else
 				{
@@ -100,7 +99,7 @@ public class DebugVanityItemRequest : DropServerTokenRequestCommon
 	{
 		// Allocation happens in the chained constructor; this body only runs native
 		// initialization. Native exceptions are rethrown here.
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -19,7 +19,7 @@ public class DebugVanityItemResult : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugVanityItemResult>.NativeClassPtr))
 	{
 		// Native exceptions thrown by the constructor are rethrown here as managed ones.
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -60,7 +60,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484021, XrefRangeEnd = 484024, MetadataInitTokenRva = 41094960L, MetadataInitFlagRva = 53610874L)]
 	public unsafe static TResult ProcessHttpResponse<TResult>(DropServerHttpResponse resp)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		// The single argument slot holds the unboxed address of resp, not its object pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(resp.Pointer);
@@ -79,7 +79,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484024, XrefRangeEnd = 484031, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void HookupRequestCallbacks<TResult>(Task<DropServerResult<TResult>> task, Il2CppSystem.Action<TResult> onSuccessCallback = null, Il2CppSystem.Action<DropServerError> onErrorCallback = null)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(task);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onSuccessCallback);
@@ -98,7 +98,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 	public unsafe DropServerAPIHelper()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerAPIHelper>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		// The constructor takes no arguments, so a null argument array is passed.
 		IntPtr* param = null;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)param, out intPtr);

@@ -16,7 +16,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 		get
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr2 = default(global::System.IntPtr);
+			global::System.IntPtr intPtr2;
 			// The native getter returns its bool boxed. A native exception comes back through
 			// intPtr2 and is rethrown on the next line, so the result is unboxed only when the
 			// call did not fail.
@@ -41,7 +41,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 	public unsafe void ThrowOnFail()
 	{
 		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		global::System.IntPtr intPtr2 = default(global::System.IntPtr);
+		global::System.IntPtr intPtr2;
 		// Any exception raised by the native ThrowOnFail comes back through intPtr2 and is
 		// rethrown below as a managed exception.
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DropServerBaseResult.NativeMethodInfoPtr_ThrowOnFail_Public_Void_0, intPtr, null, out intPtr2);
@@ -55,8 +55,8 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 	{
 		// The native object is allocated in the chained constructor, then the native constructor
 		// runs on it here. Skipping this call would leave the fields at their native defaults.
-		global::System.IntPtr intPtr = default(global::System.IntPtr);
-		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DropServerBaseResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		global::System.IntPtr intPtr;
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DropServerBaseResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -91,8 +91,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 			{
 				// Every read builds a new wrapper, so two reads of the same field are not
 				// reference-equal.
-				DropServerError dropServerError = new DropServerError(num2);
-				result = dropServerError;
+				result = new DropServerError(num2);
 			}
 			else
 			{
@@ -120,8 +119,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 			{
 				// Wrapped as a plain Il2CppSystem.Object, so callers have to convert it to the
 				// concrete type themselves.
-				global::Il2CppSystem.Object @object = new global::Il2CppSystem.Object(num2);
-				result = @object;
+				result = new global::Il2CppSystem.Object(num2);
 			}
 			else
 			{

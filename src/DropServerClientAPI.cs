@@ -133,7 +133,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAsync_Public_Virtual_Final_New_Task_1_AddResult_AddRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<AddResult> result;
         // A zero result from the native side becomes null, not a wrapper over a zero pointer.
         // Callers must check for null before using the task.
@@ -145,7 +144,7 @@ public class DropServerClientAPI : Object
         {
             // The result is the runtime's own Il2CppSystem task type, not
             // System.Threading.Tasks.Task, even though that namespace is imported here.
-            result = new Il2CppSystem.Threading.Tasks.Task<AddResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<AddResult>(intPtr2);
         }
         return result;
     }
@@ -163,7 +162,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTesterAsync_Public_Virtual_Final_New_Task_1_IsTesterResult_IsTesterRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<IsTesterResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -171,7 +169,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<IsTesterResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<IsTesterResult>(intPtr2);
         }
         return result;
     }
@@ -189,7 +187,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RundownProgressionAsync_Public_Virtual_Final_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<RundownProgressionResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -197,7 +194,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<RundownProgressionResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<RundownProgressionResult>(intPtr2);
         }
         return result;
     }
@@ -215,7 +212,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Virtual_Final_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<ClearRundownProgressionResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -223,7 +219,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<ClearRundownProgressionResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<ClearRundownProgressionResult>(intPtr2);
         }
         return result;
     }
@@ -241,7 +237,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<GetBoosterImplantPlayerDataResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -249,7 +244,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<GetBoosterImplantPlayerDataResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<GetBoosterImplantPlayerDataResult>(intPtr2);
         }
         return result;
     }
@@ -267,7 +262,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<UpdateBoosterImplantPlayerDataResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -275,7 +269,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<UpdateBoosterImplantPlayerDataResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<UpdateBoosterImplantPlayerDataResult>(intPtr2);
         }
         return result;
     }
@@ -293,7 +287,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Virtual_Final_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<DebugBoosterImplantResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -301,7 +294,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<DebugBoosterImplantResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<DebugBoosterImplantResult>(intPtr2);
         }
         return result;
     }
@@ -319,7 +312,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSessionAsync_Public_Virtual_Final_New_Task_1_NewSessionResult_NewSessionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<NewSessionResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -327,7 +319,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<NewSessionResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<NewSessionResult>(intPtr2);
         }
         return result;
     }
@@ -345,7 +337,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LayerProgressionAsync_Public_Virtual_Final_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<LayerProgressionResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -353,7 +344,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<LayerProgressionResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<LayerProgressionResult>(intPtr2);
         }
         return result;
     }
@@ -371,7 +362,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Virtual_Final_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<ConsumeBoostersResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -379,7 +369,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<ConsumeBoostersResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<ConsumeBoostersResult>(intPtr2);
         }
         return result;
     }
@@ -397,7 +387,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSessionAsync_Public_Virtual_Final_New_Task_1_EndSessionResult_EndSessionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<EndSessionResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -405,7 +394,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<EndSessionResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<EndSessionResult>(intPtr2);
         }
         return result;
     }
@@ -423,7 +412,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<GetInventoryPlayerDataResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -431,7 +419,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<GetInventoryPlayerDataResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<GetInventoryPlayerDataResult>(intPtr2);
         }
         return result;
     }
@@ -449,7 +437,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<UpdateVanityItemPlayerDataResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -457,7 +444,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<UpdateVanityItemPlayerDataResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<UpdateVanityItemPlayerDataResult>(intPtr2);
         }
         return result;
     }
@@ -475,7 +462,6 @@ public class DropServerClientAPI : Object
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugVanityItemAsync_Public_Virtual_Final_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = intPtr2;
         Il2CppSystem.Threading.Tasks.Task<DebugVanityItemResult> result;
         if (intPtr2 == IntPtr.Zero)
         {
@@ -483,7 +469,7 @@ public class DropServerClientAPI : Object
         }
         else
         {
-            result = new Il2CppSystem.Threading.Tasks.Task<DebugVanityItemResult>(val);
+            result = new Il2CppSystem.Threading.Tasks.Task<DebugVanityItemResult>(intPtr2);
         }
         return result;
     }

@@ -99,9 +99,8 @@ public class DropServerHttp : global::Il2CppSystem.Object
 		{
 			global::System.IntPtr il2cppPtr;
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::DropServer.DropServerHttp.NativeFieldInfoPtr_m_httpClient, &il2cppPtr);
-			global::System.IntPtr intPtr = il2cppPtr;
 			global::Il2CppSystem.Net.Http.HttpClient result;
-			if (intPtr == global::System.IntPtr.Zero)
+			if (il2cppPtr == global::System.IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -109,7 +108,7 @@ public class DropServerHttp : global::Il2CppSystem.Object
 			{
 				// Each read builds a new wrapper. Two reads are therefore different managed
 				// objects, even when they point at the same native client.
-				result = new global::Il2CppSystem.Net.Http.HttpClient(intPtr);
+				result = new global::Il2CppSystem.Net.Http.HttpClient(il2cppPtr);
 			}
 			return result;
 		}

@@ -18,7 +18,7 @@ public sealed class DropServerHttpResponse : Il2CppSystem.ValueType
 		[CachedScanResults(RefRangeStart = 484410, RefRangeEnd = 484411, XrefRangeStart = 484410, XrefRangeEnd = 484410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr exc = default(IntPtr);
+			IntPtr exc;
 			// Native value-type instance methods take a pointer to the unboxed data, not the box.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Succeeded_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

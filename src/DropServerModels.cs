@@ -18,7 +18,6 @@ public class EndSessionRequest : DropServer.SessionRequestBase
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public EndSessionRequest() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.EndSessionRequest>.NativeClassPtr))
     {
-        global::System.IntPtr ptr = global::System.IntPtr.Zero;
         global::System.IntPtr exc;
         unsafe
         {
@@ -26,12 +25,11 @@ public class EndSessionRequest : DropServer.SessionRequestBase
             // The native object already exists from il2cpp_object_new in the chained constructor,
             // but its native constructor has not run yet. This invoke runs it so that native field
             // initialisers apply; skipping it leaves every field zeroed.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             // A native exception comes back through exc instead of unwinding. It must be rethrown
             // here, or a half-built object would be returned as if construction had worked.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-        return;
     }
 
     // Field accessors
@@ -169,15 +167,13 @@ public class EndSessionResult : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public EndSessionResult() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.EndSessionResult>.NativeClassPtr))
     {
-        global::System.IntPtr ptr = global::System.IntPtr.Zero;
         global::System.IntPtr exc;
         unsafe
         {
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-        return;
     }
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -229,15 +225,13 @@ public class RundownProgressionRequest : DropServer.DropServerTokenRequestCommon
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public RundownProgressionRequest() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.RundownProgressionRequest>.NativeClassPtr))
     {
-        global::System.IntPtr ptr = global::System.IntPtr.Zero;
         global::System.IntPtr exc;
         unsafe
         {
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-        return;
     }
 
     // Field accessors
@@ -295,7 +289,7 @@ public class RundownProgressionResult : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 484409, RefRangeEnd = 484410, XrefRangeStart = 484404, XrefRangeEnd = 484409, MetadataInitTokenRva = 41793936L, MetadataInitFlagRva = 53678454L)]
     public unsafe global::DropServer.RundownProgression GetRundownProgression()
     {
-        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc;
         unsafe
         {
@@ -312,15 +306,13 @@ public class RundownProgressionResult : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public RundownProgressionResult() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.RundownProgressionResult>.NativeClassPtr))
     {
-        global::System.IntPtr ptr = global::System.IntPtr.Zero;
         global::System.IntPtr exc;
         unsafe
         {
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-        return;
     }
 
     // Field accessors
@@ -394,15 +386,13 @@ public class ClearRundownProgressionRequest : DropServer.DropServerTokenRequestC
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public ClearRundownProgressionRequest() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.ClearRundownProgressionRequest>.NativeClassPtr))
     {
-        global::System.IntPtr ptr = global::System.IntPtr.Zero;
         global::System.IntPtr exc;
         unsafe
         {
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-        return;
     }
 
     // Field accessors
@@ -468,15 +458,13 @@ public class ClearRundownProgressionResult : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public ClearRundownProgressionResult() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServer.ClearRundownProgressionResult>.NativeClassPtr))
     {
-        global::System.IntPtr ptr = global::System.IntPtr.Zero;
         global::System.IntPtr exc;
         unsafe
         {
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[0];
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-        return;
     }
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -29,9 +29,9 @@ public class DropServerResult<TResult> : DropServerBaseResult
 	public unsafe DropServerResult()
 		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DropServerResult<TResult>>.NativeClassPtr))
 	{
-		global::System.IntPtr intPtr = default(global::System.IntPtr);
+		global::System.IntPtr intPtr;
 		// Runs the native constructor on the object allocated by the chained constructor.
-		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DropServerResult<TResult>.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DropServerResult<TResult>.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -32,7 +32,7 @@ namespace DropServer
         {
             // The chained constructor has already allocated the native object with default field
             // values. The call below runs the native constructor on it.
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[0];
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -60,7 +60,7 @@ namespace DropServer
             // Called only for its null check, and the result is thrown away. It fails before any
             // native work starts.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[0];
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_RequestContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             // Turns an exception raised on the native side into a managed throw. It must come
@@ -79,7 +79,7 @@ namespace DropServer
         public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[2];
             // The variant that tolerates null is used here, so a null callback or state object is
             // passed on as a native null.
@@ -97,7 +97,7 @@ namespace DropServer
         public unsafe DropServer.RequestContext EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[1];
             // A null result is passed on as a native null. Whether that is accepted is decided on
             // the native side.
@@ -175,7 +175,7 @@ namespace DropServer
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483927, XrefRangeEnd = 483931, MetadataInitTokenRva = 41096720, MetadataInitFlagRva = 53678436)]
         public unsafe DropServerException() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerException>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[0];
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -184,7 +184,7 @@ namespace DropServer
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483931, XrefRangeEnd = 483935, MetadataInitTokenRva = 41096704, MetadataInitFlagRva = 53678437)]
         public unsafe DropServerException(string message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerException>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[1];
             // A null message is passed through as a native null. Any other message is copied into
             // a new native string on each call.
@@ -196,7 +196,7 @@ namespace DropServer
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483935, XrefRangeEnd = 483939, MetadataInitTokenRva = 41096672, MetadataInitFlagRva = 53678438)]
         public unsafe DropServerException(string message, Il2CppSystem.Exception inner) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerException>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[2];
             __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
             // A null inner exception is passed through as a native null.
@@ -207,7 +207,7 @@ namespace DropServer
 
         public unsafe DropServerException(string message, DropServerErrorCode errorCode) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerException>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[2];
             __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
             // The error code is a value type, so its address is passed.
@@ -255,7 +255,7 @@ namespace DropServer
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr ptr;
                 void** __args = stackalloc void*[0];
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_DropServerErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -271,7 +271,7 @@ namespace DropServer
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr ptr;
                 void** __args = stackalloc void*[0];
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -283,7 +283,7 @@ namespace DropServer
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr ptr;
                 void** __args = stackalloc void*[1];
                 // The managed value is copied into a new native string before the native setter
                 // runs.
@@ -297,7 +297,7 @@ namespace DropServer
         public override unsafe string ToString()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[0];
             // The method is looked up on the object's own class each call, so an override in a
             // native subclass runs instead of the base implementation bound in the static
@@ -314,7 +314,7 @@ namespace DropServer
         [CallerCount(2365), CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe DropServerError() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerError>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr ptr;
             void** __args = stackalloc void*[0];
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);

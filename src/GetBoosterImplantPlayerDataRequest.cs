@@ -18,7 +18,7 @@ public class GetBoosterImplantPlayerDataRequest : DropServerTokenRequestCommon
 		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GetBoosterImplantPlayerDataRequest>.NativeClassPtr))
 	{
 		global::System.IntPtr exc;
-		global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetBoosterImplantPlayerDataRequest.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetBoosterImplantPlayerDataRequest.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a failure from the native constructor as a managed exception before the wrapper
 		// is handed back to the caller.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

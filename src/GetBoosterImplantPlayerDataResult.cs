@@ -17,7 +17,7 @@ public class GetBoosterImplantPlayerDataResult : global::Il2CppSystem.Object
 		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GetBoosterImplantPlayerDataResult>.NativeClassPtr))
 	{
 		global::System.IntPtr exc;
-		global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetBoosterImplantPlayerDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetBoosterImplantPlayerDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

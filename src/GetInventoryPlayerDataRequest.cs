@@ -20,7 +20,7 @@ public class GetInventoryPlayerDataRequest : DropServerTokenRequestCommon
 		global::System.IntPtr exc;
 		// Runs the native parameterless constructor on the object that was just allocated. The exc
 		// out value carries any exception thrown on the native side.
-		global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryPlayerDataRequest.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryPlayerDataRequest.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -20,7 +20,7 @@ public class GetInventoryPlayerDataResult : global::Il2CppSystem.Object
 		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GetInventoryPlayerDataResult>.NativeClassPtr))
 	{
 		global::System.IntPtr exc;
-		global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryPlayerDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryPlayerDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native constructor exception into a managed throw. When exc is zero, nothing
 		// happens.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -58,10 +58,9 @@ namespace DropServer
       // returnValue while obj is meaningless, and this call turns that exception into a managed
       // one.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
       // A zero pointer maps to a null Task rather than a wrapper around zero. Callers must check
       // for null before awaiting or reading the result.
-      return ptr == IntPtr.Zero ? null : new Task<AddResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<AddResult>(obj);
     }
     
     /// <summary>
@@ -77,8 +76,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_IsTesterAsync_Public_Abstract_Virtual_New_Task_1_IsTesterResult_IsTesterRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<IsTesterResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<IsTesterResult>(obj);
     }
     
     /// <summary>
@@ -94,8 +92,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_RundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<RundownProgressionResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<RundownProgressionResult>(obj);
     }
     
     /// <summary>
@@ -111,8 +108,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<ClearRundownProgressionResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<ClearRundownProgressionResult>(obj);
     }
     
     /// <summary>
@@ -128,8 +124,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<GetBoosterImplantPlayerDataResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<GetBoosterImplantPlayerDataResult>(obj);
     }
     
     /// <summary>
@@ -145,8 +140,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<UpdateBoosterImplantPlayerDataResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<UpdateBoosterImplantPlayerDataResult>(obj);
     }
     
     /// <summary>
@@ -161,8 +155,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Abstract_Virtual_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<DebugBoosterImplantResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<DebugBoosterImplantResult>(obj);
     }
     
     /// <summary>
@@ -178,8 +171,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_NewSessionAsync_Public_Abstract_Virtual_New_Task_1_NewSessionResult_NewSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<NewSessionResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<NewSessionResult>(obj);
     }
     
     /// <summary>
@@ -194,8 +186,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_LayerProgressionAsync_Public_Abstract_Virtual_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<LayerProgressionResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<LayerProgressionResult>(obj);
     }
     
     /// <summary>
@@ -211,8 +202,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Abstract_Virtual_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<ConsumeBoostersResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<ConsumeBoostersResult>(obj);
     }
     
     /// <summary>
@@ -227,8 +217,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_EndSessionAsync_Public_Abstract_Virtual_New_Task_1_EndSessionResult_EndSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<EndSessionResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<EndSessionResult>(obj);
     }
     
     /// <summary>
@@ -243,8 +232,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<GetInventoryPlayerDataResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<GetInventoryPlayerDataResult>(obj);
     }
     
     /// <summary>
@@ -260,8 +248,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<UpdateVanityItemPlayerDataResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<UpdateVanityItemPlayerDataResult>(obj);
     }
     
     /// <summary>
@@ -276,8 +263,7 @@ namespace DropServer
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
       System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugVanityItemAsync_Public_Abstract_Virtual_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
-      IntPtr ptr = obj;
-      return ptr == IntPtr.Zero ? null : new Task<DebugVanityItemResult>(ptr);
+      return obj == IntPtr.Zero ? null : new Task<DebugVanityItemResult>(obj);
     }
     
     static IDropServerClientAPI()

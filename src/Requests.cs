@@ -29,9 +29,9 @@ namespace DropServer
                 // The native constructor takes no parameters, so no argument array is passed.
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 // A native exception comes back only through exception_ptr. This rethrows it as a
                 // managed exception, so a failed native constructor doesn't look like a successful
@@ -127,9 +127,9 @@ namespace DropServer
 
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 
@@ -206,9 +206,9 @@ namespace DropServer
 
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 
@@ -322,7 +322,7 @@ namespace DropServer
 
                 var ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoosterIds));
 
-                System.IntPtr __result = *(System.IntPtr*)ptr; ;
+                System.IntPtr __result = *(System.IntPtr*)ptr;
 
                 // A zero native pointer comes back as null, not as a wrapper around address zero.
                 return __result == System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.UInt32>(__result);
@@ -373,9 +373,9 @@ namespace DropServer
 
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 
@@ -424,9 +424,9 @@ namespace DropServer
 
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 
@@ -528,9 +528,9 @@ namespace DropServer
 
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 
@@ -577,9 +577,9 @@ namespace DropServer
 
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 
@@ -625,9 +625,9 @@ namespace DropServer
 
                 void** args = null;
 
-                var exception_ptr = new IntPtr();
+                IntPtr exception_ptr;
 
-                var ret__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception_ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(exception_ptr);
 

@@ -107,9 +107,8 @@ namespace DropServer
 
         public static ExpeditionLayers[] LayersFromMask(ExpeditionLayerMask mask)
         {
-            var LayerList = AllLayerEnums();
             List<ExpeditionLayers> layerList = new();
-            foreach (var layer in LayerList)
+            foreach (var layer in AllLayerEnums())
                 if (0 != (mask & LayerMaskFromLayer(layer)))
                     layerList.Add(layer);
 
@@ -126,8 +125,7 @@ namespace DropServer
         /// </summary>
         public static ExpeditionLayerMask LayerMaskFromLayer(ExpeditionLayers layer)
         {
-            var element = LayerMaskFromLayers(new List<ExpeditionLayers> { layer });
-            return element;
+            return LayerMaskFromLayers(new List<ExpeditionLayers> { layer });
         }
 
         public void UpdateExpeditionCompletion(string expName, ExpeditionLayerMask completedLayerMask, bool completedAllLayers)

@@ -176,7 +176,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483952, XrefRangeEnd = 483971, MetadataInitTokenRva = 41105184L, MetadataInitFlagRva = 53642273L)]
 		public unsafe void MoveNext()
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr;
 			IntPtr* param = null;
 			// Instance methods of a value type expect the address of its data, so the boxed
 			// pointer is unboxed before the call.
@@ -188,7 +188,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483971, XrefRangeEnd = 483973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The instance is unboxed here, the same as in MoveNext. Only the argument is an
@@ -210,12 +210,11 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			// Wraps the definition as a MethodInfo and closes it with MakeGenericMethod, then
 			// reads the native method pointer back from the resulting reflection object.
-			IntPtr il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MakePostRequest_Public_Static_Task_1_TResult_String_TRequest_Dictionary_2_String_String_0, Il2CppClassPointerStore<DropServerAPIHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(2L)
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MakePostRequest_Public_Static_Task_1_TResult_String_TRequest_Dictionary_2_String_String_0, Il2CppClassPointerStore<DropServerAPIHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(2L)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRequest>.NativeClassPtr)),
 				[1] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
-			}));
-			Pointer = IL2CPP.il2cpp_method_get_from_reflection(il2cppObjectBaseToPtrNotNull);
+			})));
 		}
 	}
 
@@ -228,11 +227,10 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 
 		static MethodInfoStoreGeneric_ProcessHttpResponse_Public_Static_TResult_DropServerHttpResponse_0()
 		{
-			IntPtr il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ProcessHttpResponse_Public_Static_TResult_DropServerHttpResponse_0, Il2CppClassPointerStore<DropServerAPIHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ProcessHttpResponse_Public_Static_TResult_DropServerHttpResponse_0, Il2CppClassPointerStore<DropServerAPIHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
-			}));
-			Pointer = IL2CPP.il2cpp_method_get_from_reflection(il2cppObjectBaseToPtrNotNull);
+			})));
 		}
 	}
 
@@ -245,11 +243,10 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 
 		static MethodInfoStoreGeneric_HookupRequestCallbacks_Public_Static_Void_Task_1_DropServerResult_1_TResult_Action_1_TResult_Action_1_DropServerError_0()
 		{
-			IntPtr il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HookupRequestCallbacks_Public_Static_Void_Task_1_DropServerResult_1_TResult_Action_1_TResult_Action_1_DropServerError_0, Il2CppClassPointerStore<DropServerAPIHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HookupRequestCallbacks_Public_Static_Void_Task_1_DropServerResult_1_TResult_Action_1_TResult_Action_1_DropServerError_0, Il2CppClassPointerStore<DropServerAPIHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
-			}));
-			Pointer = IL2CPP.il2cpp_method_get_from_reflection(il2cppObjectBaseToPtrNotNull);
+			})));
 		}
 	}
 }

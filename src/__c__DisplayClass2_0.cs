@@ -178,7 +178,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483973, XrefRangeEnd = 483988, MetadataInitTokenRva = 41118340L, MetadataInitFlagRva = 53642271L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr;
 				IntPtr* param = null;
 				// The native MoveNext expects the struct's data address, so the boxed pointer is
 				// unboxed first.
@@ -190,7 +190,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 			{
-				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The instance is passed unboxed; only stateMachine goes through as an object
@@ -271,7 +271,7 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		public unsafe __c__DisplayClass2_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerAPIHelper.__c__DisplayClass2_0<TResult>>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr;
 			IntPtr* param = null;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -283,17 +283,16 @@ public partial class DropServerAPIHelper : Il2CppSystem.Object
 		{
 			// Passes this as the native instance and t as the single argument.
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HookupRequestCallbacks_b__0_Internal_Task_Task_1_DropServerResult_1_TResult_0, pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Task result;
 			// A zero return becomes null, not a Task over a zero pointer.
-			if (intPtr3 != IntPtr.Zero)
+			if (intPtr2 != IntPtr.Zero)
 			{
-				result = new Task(intPtr3);
+				result = new Task(intPtr2);
 			}
 			else
 			{

@@ -13,7 +13,7 @@ public class ActiveBoosterImplant : BoosterImplantBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 41875416L, MetadataInitFlagRva = 53678383L)]
 	public unsafe static bool operator ==(ActiveBoosterImplant lhs, ActiveBoosterImplant rhs)
 	{
-		IntPtr arg = default;
+		IntPtr arg;
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(lhs);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(rhs);
@@ -27,7 +27,7 @@ public class ActiveBoosterImplant : BoosterImplantBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 41875416L, MetadataInitFlagRva = 53678383L)]
 	public unsafe static bool operator !=(ActiveBoosterImplant lhs, ActiveBoosterImplant rhs)
 	{
-		IntPtr arg = default;
+		IntPtr arg;
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(lhs);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(rhs);
@@ -55,7 +55,7 @@ public class ActiveBoosterImplant : BoosterImplantBase
 	public unsafe ActiveBoosterImplant()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActiveBoosterImplant>.NativeClassPtr))
 	{
-		IntPtr arg = default;
+		IntPtr arg;
 		IntPtr* args = null;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);

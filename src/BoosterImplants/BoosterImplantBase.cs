@@ -63,7 +63,7 @@ public class BoosterImplantBase : Il2CppSystem.Object
         nint ptr;
         void** args = null;
         // The native constructor takes no arguments, so the argument array is null.
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     

@@ -31,7 +31,7 @@ public class BoosterImplantInventoryItem : BoosterImplantBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default;
+			IntPtr arg;
 			IntPtr* args = null;
 			// The getter takes no arguments, so args stays null. A native exception comes back
 			// through arg and is rethrown before the boxed bool is unboxed.
@@ -56,7 +56,7 @@ public class BoosterImplantInventoryItem : BoosterImplantBase
 	public unsafe BoosterImplantInventoryItem()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantInventoryItem>.NativeClassPtr))
 	{
-		IntPtr arg = default;
+		IntPtr arg;
 		IntPtr* args = null;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
