@@ -23,13 +23,13 @@ namespace DropServer
         [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe DictUtils() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DictUtils>.NativeClassPtr))
         {
-            IntPtr ret;
+            IntPtr exception;
             // il2cpp_object_new only allocates the object, so the native constructor has to be run
             // here. If it is skipped, the object's fields stay at their zero defaults.
-            IL2CPP.il2cpp_runtime_invoke(DictUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
-            // A native exception is returned through ret instead of unwinding, so this line
-            // rethrows it on the managed side.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(DictUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            // A native exception is returned through the out argument instead of unwinding, so
+            // this line rethrows it on the managed side.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static DictUtils()

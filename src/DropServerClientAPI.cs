@@ -547,8 +547,8 @@ public class DropServerClientAPI : Object
         {
             // Field address is the object base plus the field offset. The value stored there is a
             // native string pointer.
-            IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EndPoint));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+            IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EndPoint));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
         }
         set
         {
@@ -566,8 +566,8 @@ public class DropServerClientAPI : Object
     {
         get
         {
-            IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playFabAuthenticationContext));
-            IntPtr intPtr = *(IntPtr*)(void*)value;
+            IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playFabAuthenticationContext));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
             PlayFabAuthenticationContext result;
             // A zero field reads back as null rather than as a wrapper over a zero pointer.
             if (intPtr == IntPtr.Zero)

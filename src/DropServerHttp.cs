@@ -154,8 +154,8 @@ public class DropServerHttp : global::Il2CppSystem.Object
 			{
 				// Fields are reached at the object pointer plus the field's native offset. The
 				// offset is fetched again on every access.
-				global::System.IntPtr value = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DropServer.DropServerHttp._DoPost_d__1.NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)value;
+				global::System.IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DropServer.DropServerHttp._DoPost_d__1.NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{

@@ -43,7 +43,7 @@ namespace DropServer
       // it does not. Its return value is discarded on purpose, so the same conversion is repeated
       // inside the invoke call below.
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       // The single slot holds the request pointer. It lives on the stack only for the duration of
       // this call, so the native side must not keep the array after invoke returns.
       IntPtr* _params = stackalloc IntPtr[1];
@@ -53,11 +53,11 @@ namespace DropServer
       // Dispatch goes through il2cpp_object_get_virtual_method on the instance rather than calling
       // the stored method pointer directly. The stored pointer names an abstract slot, so the
       // native object's own override has to be looked up before invoking.
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_AddAsync_Public_Abstract_Virtual_New_Task_1_AddResult_AddRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_AddAsync_Public_Abstract_Virtual_New_Task_1_AddResult_AddRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
       // This must run before the result pointer is used. A native exception comes back through
-      // returnValue while obj is meaningless, and this call turns that exception into a managed
-      // one.
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      // the out argument while obj is meaningless, and this call turns that exception into a
+      // managed one.
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // A zero pointer maps to a null Task rather than a wrapper around zero. Callers must check
       // for null before awaiting or reading the result.
       return obj == IntPtr.Zero ? null : new Task<AddResult>(obj);
@@ -71,11 +71,11 @@ namespace DropServer
     public unsafe virtual Task<IsTesterResult> IsTesterAsync(IsTesterRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_IsTesterAsync_Public_Abstract_Virtual_New_Task_1_IsTesterResult_IsTesterRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_IsTesterAsync_Public_Abstract_Virtual_New_Task_1_IsTesterResult_IsTesterRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<IsTesterResult>(obj);
     }
     
@@ -87,11 +87,11 @@ namespace DropServer
     public unsafe virtual Task<RundownProgressionResult> RundownProgressionAsync(RundownProgressionRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_RundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_RundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<RundownProgressionResult>(obj);
     }
     
@@ -103,11 +103,11 @@ namespace DropServer
     public unsafe virtual Task<ClearRundownProgressionResult> ClearRundownProgressionAsync(ClearRundownProgressionRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Abstract_Virtual_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<ClearRundownProgressionResult>(obj);
     }
     
@@ -119,11 +119,11 @@ namespace DropServer
     public unsafe virtual Task<GetBoosterImplantPlayerDataResult> GetBoosterImplantPlayerDataAsync(GetBoosterImplantPlayerDataRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<GetBoosterImplantPlayerDataResult>(obj);
     }
     
@@ -135,11 +135,11 @@ namespace DropServer
     public unsafe virtual Task<UpdateBoosterImplantPlayerDataResult> UpdateBoosterImplantPlayerDataAsync(UpdateBoosterImplantPlayerDataRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<UpdateBoosterImplantPlayerDataResult>(obj);
     }
     
@@ -150,11 +150,11 @@ namespace DropServer
     public unsafe virtual Task<DebugBoosterImplantResult> DebugBoosterImplantAsync(DebugBoosterImplantRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Abstract_Virtual_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Abstract_Virtual_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<DebugBoosterImplantResult>(obj);
     }
     
@@ -166,11 +166,11 @@ namespace DropServer
     public unsafe virtual Task<NewSessionResult> NewSessionAsync(NewSessionRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_NewSessionAsync_Public_Abstract_Virtual_New_Task_1_NewSessionResult_NewSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_NewSessionAsync_Public_Abstract_Virtual_New_Task_1_NewSessionResult_NewSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<NewSessionResult>(obj);
     }
     
@@ -181,11 +181,11 @@ namespace DropServer
     public unsafe virtual Task<LayerProgressionResult> LayerProgressionAsync(LayerProgressionRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_LayerProgressionAsync_Public_Abstract_Virtual_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_LayerProgressionAsync_Public_Abstract_Virtual_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<LayerProgressionResult>(obj);
     }
     
@@ -197,11 +197,11 @@ namespace DropServer
     public unsafe virtual Task<ConsumeBoostersResult> ConsumeBoostersAsync(ConsumeBoostersRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Abstract_Virtual_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Abstract_Virtual_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<ConsumeBoostersResult>(obj);
     }
     
@@ -212,11 +212,11 @@ namespace DropServer
     public unsafe virtual Task<EndSessionResult> EndSessionAsync(EndSessionRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_EndSessionAsync_Public_Abstract_Virtual_New_Task_1_EndSessionResult_EndSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_EndSessionAsync_Public_Abstract_Virtual_New_Task_1_EndSessionResult_EndSessionRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<EndSessionResult>(obj);
     }
     
@@ -227,11 +227,11 @@ namespace DropServer
     public unsafe virtual Task<GetInventoryPlayerDataResult> GetInventoryPlayerDataAsync(GetInventoryPlayerDataRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<GetInventoryPlayerDataResult>(obj);
     }
     
@@ -243,11 +243,11 @@ namespace DropServer
     public unsafe virtual Task<UpdateVanityItemPlayerDataResult> UpdateVanityItemPlayerDataAsync(UpdateVanityItemPlayerDataRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Abstract_Virtual_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<UpdateVanityItemPlayerDataResult>(obj);
     }
     
@@ -258,11 +258,11 @@ namespace DropServer
     public unsafe virtual Task<DebugVanityItemResult> DebugVanityItemAsync(DebugVanityItemRequest request)
     {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr returnValue;
+      IntPtr exception;
       IntPtr* _params = stackalloc IntPtr[1];
       _params[0]  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(request);
-      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugVanityItemAsync_Public_Abstract_Virtual_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnValue);
-      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+      System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IDropServerClientAPI.NativeMethodInfoPtr_DebugVanityItemAsync_Public_Abstract_Virtual_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out exception);
+      Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return obj == IntPtr.Zero ? null : new Task<DebugVanityItemResult>(obj);
     }
     

@@ -13,13 +13,13 @@ public class ActiveBoosterImplant : BoosterImplantBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 41875416L, MetadataInitFlagRva = 53678383L)]
 	public unsafe static bool operator ==(ActiveBoosterImplant lhs, ActiveBoosterImplant rhs)
 	{
-		IntPtr arg;
+		IntPtr exception;
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(lhs);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(rhs);
 		// The operator is a static native method, so the instance pointer is IntPtr.Zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_ActiveBoosterImplant_ActiveBoosterImplant_0, IntPtr.Zero, (void**)intPtr, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_ActiveBoosterImplant_ActiveBoosterImplant_0, IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -27,12 +27,12 @@ public class ActiveBoosterImplant : BoosterImplantBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 41875416L, MetadataInitFlagRva = 53678383L)]
 	public unsafe static bool operator !=(ActiveBoosterImplant lhs, ActiveBoosterImplant rhs)
 	{
-		IntPtr arg;
+		IntPtr exception;
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(lhs);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(rhs);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_ActiveBoosterImplant_ActiveBoosterImplant_0, IntPtr.Zero, (void**)intPtr, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_ActiveBoosterImplant_ActiveBoosterImplant_0, IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -55,10 +55,10 @@ public class ActiveBoosterImplant : BoosterImplantBase
 	public unsafe ActiveBoosterImplant()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActiveBoosterImplant>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exception;
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ActiveBoosterImplant()

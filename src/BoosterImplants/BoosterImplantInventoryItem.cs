@@ -31,12 +31,12 @@ public class BoosterImplantInventoryItem : BoosterImplantBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
+			IntPtr exception;
 			IntPtr* args = null;
 			// The getter takes no arguments, so args stays null. A native exception comes back
-			// through arg and is rethrown before the boxed bool is unboxed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTouched_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			// through the out argument and is rethrown before the boxed bool is unboxed.
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTouched_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
@@ -56,10 +56,10 @@ public class BoosterImplantInventoryItem : BoosterImplantBase
 	public unsafe BoosterImplantInventoryItem()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantInventoryItem>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exception;
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	static BoosterImplantInventoryItem()
 	{

@@ -24,11 +24,11 @@ namespace DropServer.VanityItems
         [CallerCount(0)]
         public unsafe bool IsValid()
         {
-            IntPtr ret;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // This check must come before the unbox. If the native call threw, result is not a
             // usable boxed value.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool comes back boxed, and unboxing gives a pointer to the raw value.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -37,9 +37,9 @@ namespace DropServer.VanityItems
         [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe VanityItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItem>.NativeClassPtr))
         {
-            IntPtr ret;
-            IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static VanityItem()
