@@ -87,7 +87,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 			nint num2 = *(nint*)num;
 			DropServerError result;
 			// A zero native reference maps to null rather than to a wrapper around a zero pointer.
-			if (num2 != 0)
+			if (num2 != IntPtr.Zero)
 			{
 				// Every read builds a new wrapper, so two reads of the same field are not
 				// reference-equal.
@@ -115,7 +115,7 @@ public class DropServerBaseResult : global::Il2CppSystem.Object
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomData));
 			nint num2 = *(nint*)num;
 			global::Il2CppSystem.Object result;
-			if (num2 != 0)
+			if (num2 != IntPtr.Zero)
 			{
 				// Wrapped as a plain Il2CppSystem.Object, so callers have to convert it to the
 				// concrete type themselves.

@@ -64,7 +64,7 @@ namespace DropServer
 				IDropServerClientApiImpl result;
 				// A zero pointer means the native field is unset, so null is returned instead of
 				// wrapping an address of zero, which would fail on first use.
-				if (num2 == 0)
+				if (num2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -97,7 +97,7 @@ namespace DropServer
 				// m_requestContextDelegate; the same zero-means-null rule as m_impl applies below.
 				nint num2 = *(nint*)(void*)num;
 				RequestContextDelegate result;
-				if (num2 == 0)
+				if (num2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -207,7 +207,7 @@ namespace DropServer
 			// A zero return yields null rather than a task, so callers awaiting the result must
 			// handle null; a non-zero pointer is wrapped as a native task whose result type
 			// matches the request.
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<AddResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<AddResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484043, XrefRangeEnd = 484050, MetadataInitTokenRva = 41096396L, MetadataInitFlagRva = 53678422L)]
@@ -220,7 +220,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTesterAsync_Public_Virtual_Final_New_Task_1_IsTesterResult_IsTesterRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<IsTesterResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<IsTesterResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484050, XrefRangeEnd = 484057, MetadataInitTokenRva = 41096508L, MetadataInitFlagRva = 53678423L)]
@@ -233,7 +233,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RundownProgressionAsync_Public_Virtual_Final_New_Task_1_RundownProgressionResult_RundownProgressionRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<RundownProgressionResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<RundownProgressionResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484057, XrefRangeEnd = 484064, MetadataInitTokenRva = 41096184L, MetadataInitFlagRva = 53678424L)]
@@ -246,7 +246,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearRundownProgressionAsync_Public_Virtual_Final_New_Task_1_ClearRundownProgressionResult_ClearRundownProgressionRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<ClearRundownProgressionResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<ClearRundownProgressionResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484064, XrefRangeEnd = 484071, MetadataInitTokenRva = 41096340L, MetadataInitFlagRva = 53678425L)]
@@ -259,7 +259,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetBoosterImplantPlayerDataResult_GetBoosterImplantPlayerDataRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<GetBoosterImplantPlayerDataResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<GetBoosterImplantPlayerDataResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484071, XrefRangeEnd = 484078, MetadataInitTokenRva = 41096532L, MetadataInitFlagRva = 53678426L)]
@@ -272,7 +272,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterImplantPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateBoosterImplantPlayerDataResult_UpdateBoosterImplantPlayerDataRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<UpdateBoosterImplantPlayerDataResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<UpdateBoosterImplantPlayerDataResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484078, XrefRangeEnd = 484085, MetadataInitTokenRva = 41096252L, MetadataInitFlagRva = 53678427L)]
@@ -285,7 +285,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugBoosterImplantAsync_Public_Virtual_Final_New_Task_1_DebugBoosterImplantResult_DebugBoosterImplantRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<DebugBoosterImplantResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<DebugBoosterImplantResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484085, XrefRangeEnd = 484092, MetadataInitTokenRva = 41096476L, MetadataInitFlagRva = 53678428L)]
@@ -298,7 +298,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSessionAsync_Public_Virtual_Final_New_Task_1_NewSessionResult_NewSessionRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<NewSessionResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<NewSessionResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484092, XrefRangeEnd = 484099, MetadataInitTokenRva = 41096440L, MetadataInitFlagRva = 53678429L)]
@@ -311,7 +311,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LayerProgressionAsync_Public_Virtual_Final_New_Task_1_LayerProgressionResult_LayerProgressionRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<LayerProgressionResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<LayerProgressionResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484099, XrefRangeEnd = 484106, MetadataInitTokenRva = 41096200L, MetadataInitFlagRva = 53678430L)]
@@ -324,7 +324,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConsumeBoostersAsync_Public_Virtual_Final_New_Task_1_ConsumeBoostersResult_ConsumeBoostersRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<ConsumeBoostersResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<ConsumeBoostersResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484106, XrefRangeEnd = 484113, MetadataInitTokenRva = 41096304L, MetadataInitFlagRva = 53678431L)]
@@ -337,7 +337,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSessionAsync_Public_Virtual_Final_New_Task_1_EndSessionResult_EndSessionRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<EndSessionResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<EndSessionResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484113, XrefRangeEnd = 484120, MetadataInitTokenRva = 41096368L, MetadataInitFlagRva = 53678432L)]
@@ -350,7 +350,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInventoryPlayerDataAsync_Public_Virtual_Final_New_Task_1_GetInventoryPlayerDataResult_GetInventoryPlayerDataRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<GetInventoryPlayerDataResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<GetInventoryPlayerDataResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484120, XrefRangeEnd = 484127, MetadataInitTokenRva = 41096568L, MetadataInitFlagRva = 53678433L)]
@@ -363,7 +363,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateVanityItemPlayerDataAsync_Public_Virtual_Final_New_Task_1_UpdateVanityItemPlayerDataResult_UpdateVanityItemPlayerDataRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<UpdateVanityItemPlayerDataResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<UpdateVanityItemPlayerDataResult>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484127, XrefRangeEnd = 484134, MetadataInitTokenRva = 41096264L, MetadataInitFlagRva = 53678434L)]
@@ -376,7 +376,7 @@ namespace DropServer
 			nint exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugVanityItemAsync_Public_Virtual_Final_New_Task_1_DebugVanityItemResult_DebugVanityItemRequest_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr == 0) ? null : new Il2CppSystem.Threading.Tasks.Task<DebugVanityItemResult>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Threading.Tasks.Task<DebugVanityItemResult>(intPtr);
 		}
 	}
 }

@@ -109,7 +109,7 @@ namespace DropServer
         {
             List<ExpeditionLayers> layerList = new();
             foreach (var layer in AllLayerEnums())
-                if (0 != (mask & LayerMaskFromLayer(layer)))
+                if (ExpeditionLayerMask.None != (mask & LayerMaskFromLayer(layer)))
                     layerList.Add(layer);
 
             return layerList.ToArray();
