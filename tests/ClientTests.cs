@@ -1,6 +1,5 @@
 using System;
 using DropServer;
-using DropServer.BoosterImplants;
 using DropServer.VanityItems;
 using Il2CppInterop.Runtime;
 using PlayFab;

@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using DropServer;
-using DropServer.BoosterImplants;
 using Il2CppInterop.Runtime;
 using StandIn;
 using Xunit;

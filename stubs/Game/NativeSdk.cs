@@ -1,8 +1,6 @@
 // Stand-in for the game's native DropServerSDK code: a plain body per method token.
 using System;
-using System.Linq;
 using System.Net.Http;
-using System.Reflection;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

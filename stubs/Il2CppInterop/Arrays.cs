@@ -1,6 +1,5 @@
 // Stand-in for Il2CppInterop's array proxies: native arrays with a length at +16 and elements from +24.
 using System;
-using Il2CppInterop.Runtime.InteropTypes;
 using StandIn;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
