@@ -28,16 +28,16 @@ public class BoosterImplantBase : Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484688, XrefRangeEnd = 484689, MetadataInitTokenRva = 41875416L, MetadataInitFlagRva = 53678383L)]
     public unsafe static bool operator ==(global::DropServer.BoosterImplants.BoosterImplantBase lhs, global::DropServer.BoosterImplants.BoosterImplantBase rhs)
     {
-        nint ptr;
+        nint exception;
         // Two argument slots in the native parameter order: lhs first, then rhs.
         IntPtr* ptr2 = stackalloc nint[2];
         *ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(lhs);
         ptr2[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rhs);
         // The instance pointer is zero because the native operator is static.
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, IntPtr.Zero, (void**)ptr2, out ptr);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, IntPtr.Zero, (void**)ptr2, out exception);
         // A native exception has to be rethrown before the result is unboxed, because after a
         // fault the returned value carries no meaning.
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the bool boxed, so it is unboxed to read it.
         return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
     }
@@ -46,12 +46,12 @@ public class BoosterImplantBase : Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484689, XrefRangeEnd = 484690, MetadataInitTokenRva = 41875416L, MetadataInitFlagRva = 53678383L)]
     public unsafe static bool operator !=(global::DropServer.BoosterImplants.BoosterImplantBase lhs, global::DropServer.BoosterImplants.BoosterImplantBase rhs)
     {
-        nint ptr;
+        nint exception;
         IntPtr* ptr2 = stackalloc nint[2];
         *ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(lhs);
         ptr2[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rhs);
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, IntPtr.Zero, (void**)ptr2, out ptr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BoosterImplantBase_BoosterImplantBase_0, IntPtr.Zero, (void**)ptr2, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
     }
     
@@ -60,11 +60,11 @@ public class BoosterImplantBase : Il2CppSystem.Object
     public unsafe BoosterImplantBase()
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DropServer.BoosterImplants.BoosterImplantBase>.NativeClassPtr))
     {
-        nint ptr;
+        nint exception;
         void** args = null;
         // The native constructor takes no arguments, so the argument array is null.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DropServer.BoosterImplants.BoosterImplantBase.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     /// <summary>
